@@ -1,0 +1,203 @@
+namespace EHR.Entities
+{
+	using System;
+	using PriteTra.Expression;
+	using PriteTra.Common;
+	using PriteTra.Common.Collections;
+	using PriteTra.Common.Fields;
+	using PriteTra.Description;
+
+	/// <summary>
+	/// РЭМД. Типы связей электронных медицинских документов
+	/// </summary>
+	[Serializable]
+	public class EHR_RUS_GKIF1POP67: EHRDataObject
+	{
+		/// <summary>
+		/// Each name constant must equal the key the entity description gives the field. The
+		/// getters index Fields by these strings, so renaming one side alone breaks lookup at run
+		/// time.
+		/// </summary>
+		public const string aEhrRusID = "EhrRusID";
+		/// <summary>
+		/// The StepString is built from the same constant, so the two cannot drift apart.
+		/// </summary>
+		public static readonly StepString siaEhrRusID = new StepString(aEhrRusID); 
+		public const string aIdEHR = "IdEHR";
+		public static readonly StepString siaIdEHR = new StepString(aIdEHR); 
+		public const string aCodeEHR = "CodeEHR";
+		public static readonly StepString siaCodeEHR = new StepString(aCodeEHR); 
+		public const string aNameEHR = "NameEHR";
+		public static readonly StepString siaNameEHR = new StepString(aNameEHR); 
+		public const string aDESCRIPTION = "DESCRIPTION";
+		public static readonly StepString siaDESCRIPTION = new StepString(aDESCRIPTION); 
+		/// <summary>
+		/// The "p" prefix marks a relation field, whose Value holds an entity object rather than a
+		/// scalar.
+		/// </summary>
+		public const string pEhrRusRefBooks = "EhrRusRefBooks";
+		public static readonly StepString sipEhrRusRefBooks = new StepString(pEhrRusRefBooks); 
+
+		#region BaseObject members
+		/// <summary>
+		/// Description
+		/// </summary>
+		public const string ObjectDescription = "РЭМД. Типы связей электронных медицинских документов";
+
+		/// <summary>
+		/// Entity name
+		/// </summary>
+		public const string _Entity = "EHR.EHR_RUS_GKIF1POP67";
+
+		/// <summary>
+		/// Default constructor
+		/// </summary>
+		public EHR_RUS_GKIF1POP67(): base(_Entity) {}
+
+		/// <summary>
+		/// Constructor with entity name
+		/// </summary>
+		/// <param name="DataName">Entity name</param>
+		protected EHR_RUS_GKIF1POP67(string DataName): base(DataName) {}
+
+		/// <summary>
+		/// &#1050;&#1086;&#1085;&#1089;&#1090;&#1088;&#1091;&#1082;&#1090;&#1086;&#1088; &#1086;&#1073;&#1098;&#1077;&#1082;&#1090;&#1072; &#1074; &#1087;&#1088;&#1086;&#1094;&#1077;&#1089;&#1089;&#1077; &#1086;&#1073;&#1098;&#1077;&#1076;&#1080;&#1085;&#1077;&#1085;&#1080;&#1103;, &#1076;&#1083;&#1103; &#1074;&#1072;&#1088;&#1080;&#1072;&#1085;&#1090;&#1086;&#1074; &#1089; &#1076;&#1080;&#1089;&#1082;&#1088;&#1080;&#1084;&#1080;&#1085;&#1072;&#1090;&#1086;&#1088;&#1086;&#1084; &#1080; &#1076;&#1080;&#1085;&#1072;&#1084;&#1080;&#1095;&#1077;&#1089;&#1082;&#1080;&#1084; &#1079;&#1072;&#1074;&#1080;&#1089;&#1080;&#1084;&#1099;&#1084; &#1077;&#1089;&#1090;&#1100; &#1087;&#1083;&#1072;&#1085; &#1082;&#1086;&#1085;&#1089;&#1090;&#1088;&#1091;&#1082;&#1090;&#1086;&#1088;&#1072;. &#1056;&#1091;&#1089;&#1089;&#1082;&#1086;&#1082; &#1076;&#1083;&#1103; &#1079;&#1072;&#1084;&#1077;&#1085;&#1099; &#1086;&#1073;&#1098;&#1077;&#1082;&#1090;&#1072;
+		/// </summary>
+		/// <param name="od">&#1054;&#1087;&#1080;&#1089;&#1072;&#1085;&#1080;&#1077; &#1086;&#1073;&#1098;&#1077;&#1082;&#1090;&#1072;</param>
+		/// <param name="apartment">&#1050;&#1074;&#1072;&#1088;&#1090;&#1080;&#1088;&#1072; &#1076;&#1083;&#1103; &#1088;&#1072;&#1076;&#1080;&#1094;&#1077;&#1083;&#1100;&#1085;&#1086;&#1075;&#1086; &#1087;&#1088;&#1077;&#1076;&#1089;&#1090;&#1072;&#1074;&#1083;&#1077;&#1085;&#1080;&#1103; &#1086;&#1073;&#1098;&#1077;&#1082;&#1090;&#1072; &#1074; &#1089;&#1083;&#1091;&#1095;&#1072;&#1077; &#1087;&#1072;&#1088;&#1072;&#1083;&#1083;&#1077;&#1083;&#1100;&#1085;&#1086;&#1075;&#1086; &#1086;&#1073;&#1088;&#1072;&#1073;&#1086;&#1090;&#1082;&#1080;</param>
+		/// <param name="pkValue">Primary key value</param>
+		protected EHR_RUS_GKIF1POP67(IObjectDescription od, Apartment apartment, object pkValue): 
+			base(od, apartment, pkValue)
+		{}
+
+		/// <summary>
+		/// &#1050;&#1086;&#1085;&#1089;&#1090;&#1088;&#1091;&#1082;&#1090;&#1086;&#1088; &#1086;&#1073;&#1098;&#1077;&#1082;&#1090;&#1072; &#1074; &#1087;&#1088;&#1086;&#1094;&#1077;&#1089;&#1089;&#1077; &#1076;&#1077;&#1089;&#1077;&#1088;&#1080;&#1072;&#1083;&#1080;&#1079;&#1072;&#1094;&#1080;&#1080;. &#1056;&#1091;&#1089;&#1089;&#1082;&#1086;&#1082; &#1076;&#1083;&#1103; &#1079;&#1072;&#1084;&#1077;&#1085;&#1099; &#1086;&#1073;&#1098;&#1077;&#1082;&#1090;&#1072;
+		/// </summary>
+		/// <param name="info">&#1069;&#1083;&#1077;&#1084;&#1077;&#1085;&#1090; &#1089;&#1077;&#1088;&#1080;&#1072;&#1083;&#1080;&#1079;&#1072;&#1094;&#1080;&#1080;</param>
+		/// <param name="context">&#1054;&#1087;&#1080;&#1089;&#1072;&#1085;&#1080;&#1077; &#1082;&#1086;&#1085;&#1090;&#1077;&#1082;&#1089;&#1090;&#1072; &#1087;&#1077;&#1088;&#1077;&#1076;&#1072;&#1095;&#1080;</param>
+		protected EHR_RUS_GKIF1POP67(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context): 
+			base(info, context)
+		{}
+
+		/// <summary>
+		/// &#1058;&#1080;&#1092;&#1080;&#1094;&#1080;&#1088;&#1086;&#1074;&#1072;&#1085;&#1085;&#1072;&#1103; &#1092;&#1072;&#1073;&#1088;&#1080;&#1082;&#1072;
+		/// </summary>
+		/// <param name="od">&#1054;&#1087;&#1080;&#1089;&#1072;&#1085;&#1080;&#1077; &#1086;&#1073;&#1098;&#1077;&#1082;&#1090;&#1072;</param>
+		/// <param name="apartment">&#1050;&#1074;&#1072;&#1088;&#1090;&#1080;&#1088;&#1072; &#1076;&#1083;&#1103; &#1088;&#1072;&#1076;&#1080;&#1094;&#1077;&#1083;&#1100;&#1085;&#1086;&#1075;&#1086; &#1087;&#1088;&#1077;&#1076;&#1089;&#1090;&#1072;&#1074;&#1083;&#1077;&#1085;&#1080;&#1103; &#1086;&#1073;&#1098;&#1077;&#1082;&#1090;&#1072; &#1074; &#1089;&#1083;&#1091;&#1095;&#1072;&#1077; &#1087;&#1072;&#1088;&#1072;&#1083;&#1083;&#1077;&#1083;&#1100;&#1085;&#1086;&#1075;&#1086; &#1086;&#1073;&#1088;&#1072;&#1073;&#1086;&#1090;&#1082;&#1080;</param>
+		/// <param name="pkValue">&#1047;&#1085;&#1072;&#1095;&#1077;&#1085;&#1080;&#1077; &#1087;&#1077;&#1088;&#1074;&#1080;&#1095;&#1085;&#1086;&#1075;&#1086; &#1082;&#1083;&#1102;&#1095;&#1072;</param>
+		/// <returns>&#1056;&#1072;&#1089;&#1096;&#1080;&#1092;&#1088;&#1086;&#1074;&#1099;&#1074;&#1072;&#1077;&#1084;&#1099;&#1081; &#1086;&#1073;&#1098;&#1077;&#1082;&#1090;</returns>
+		protected override BaseObject KernelGetObject(IObjectDescription od, Apartment apartment, object pkValue)
+		{
+			// Returns this exact class, so the casts in GetInstance succeed for objects made
+			// through the base factory.
+			return new EHR_RUS_GKIF1POP67(od, apartment, pkValue);
+		}
+
+		/// <summary>
+		/// &#1058;&#1080;&#1092;&#1080;&#1094;&#1080;&#1088;&#1086;&#1074;&#1072;&#1085;&#1085;&#1072;&#1103; &#1092;&#1072;&#1073;&#1088;&#1080;&#1082;&#1072;
+		/// </summary>
+		/// <returns>&#1056;&#1072;&#1089;&#1096;&#1080;&#1092;&#1088;&#1086;&#1074;&#1099;&#1074;&#1072;&#1077;&#1084;&#1099;&#1081; &#1086;&#1073;&#1098;&#1077;&#1082;&#1090;</returns>
+		protected override BaseObject KernelGetObject()
+		{
+			// Uses this.DataName, not _Entity, so a copy keeps whatever entity name the source
+			// object was built with.
+			return new EHR_RUS_GKIF1POP67(this.DataName);
+		}
+		#endregion //BaseObject members
+		#region EHRDataObject members
+		#endregion //EHRDataObject members
+		#region Fields
+		public IntField EhrRusID
+		{
+			get
+			{
+				// Returns the field object, not its value. A type mismatch with the description
+				// throws InvalidCastException here.
+				return (IntField)this.Fields[aEhrRusID];
+			}
+		}
+
+		public IntField IdEHR
+		{
+			get
+			{
+				return (IntField)this.Fields[aIdEHR];
+			}
+		}
+
+		public StringField CodeEHR
+		{
+			get
+			{
+				// CodeEHR is a StringField while IdEHR is an IntField, so the two are read through
+				// different field types.
+				return (StringField)this.Fields[aCodeEHR];
+			}
+		}
+
+		public StringField NameEHR
+		{
+			get
+			{
+				return (StringField)this.Fields[aNameEHR];
+			}
+		}
+
+		public StringField DESCRIPTION
+		{
+			get
+			{
+				return (StringField)this.Fields[aDESCRIPTION];
+			}
+		}
+		#endregion //Fields
+		#region Relations
+
+		public EHR_RUS_REF_BOOKS EhrRusRefBooks 
+		{
+			get 
+			{
+				// A null Value yields null. A Value of another entity type throws
+				// InvalidCastException.
+				return (EHR_RUS_REF_BOOKS)this.Fields[pEhrRusRefBooks].Value;
+			}
+			set
+			{
+				// No check is made here; null or any object is stored as given.
+				this.Fields[pEhrRusRefBooks].Value = value;
+			}
+		}
+
+		#endregion
+
+		/// <summary>
+		/// Static method for creation of the object instance.
+		/// </summary>
+		/// <param name="isNew">Template or existing object.</param>
+		/// <param name="apartment">Объект для работы с БД.</param>
+		/// <returns>BaseObject descendant instance.</returns>
+		public new static EHR_RUS_GKIF1POP67 GetInstance(bool isNew = true, Apartment apartment = null)
+		{
+			// A null apartment routes to the static BaseObject factory, any other to the
+			// apartment's own. isNew defaults to true.
+			if (null == apartment)
+				return (EHR_RUS_GKIF1POP67)BaseObject.GetInstance(_Entity, isNew);
+			else
+				return (EHR_RUS_GKIF1POP67)apartment.GetInstance(_Entity, isNew);
+		}
+
+		/// <summary>
+		/// Static method for retriving an object instance.
+		/// </summary>
+		/// <returns>BaseObject descendant instance.</returns>
+		public static new EHR_RUS_GKIF1POP67 GetInstance(object primaryKey, Apartment apartment = null)
+		{
+			// An argument typed bool binds to the overload above, so a key must not be passed as a
+			// bool. The cast fails if _Entity maps to another class.
+			if (null == apartment)
+				return (EHR_RUS_GKIF1POP67)BaseObject.GetInstance(_Entity, primaryKey);
+			else
+				return (EHR_RUS_GKIF1POP67)apartment.GetInstance(_Entity, primaryKey);
+		}
+	}
+}

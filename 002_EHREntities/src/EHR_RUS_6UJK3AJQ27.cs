@@ -1,0 +1,169 @@
+using System;
+using PriteTra.Common;
+using PriteTra.Common.Fields;
+using PriteTra.Expression;
+using RaldaVia.Common;
+using PriteTra.Utils.Strings;
+using PriteTra.Utils.Date;
+using PriteTra.DataAccessLayer;
+using VLN;
+using PriteTra.Common.Collections;
+using PriteTra.Common.MetaData;
+using PriteTra.Description;
+using System.Runtime.Serialization;
+
+
+namespace EHR.Entities
+{
+    //! класс-сущность для описания таблицы EHR.EHR_RUS_6UJK3AJQ27.
+    /*! 
+        Справочник типов медицинских изделий по классификации Росздравнадзора
+    */
+
+    [Serializable]
+	public class EHR_RUS_6UJK3AJQ27 : EHRDataObject {
+        
+        /// <summary>
+        /// Keys into Fields. Each getter below casts the field stored under these names, so a
+        /// column of another type throws InvalidCastException when the getter runs.
+        /// </summary>
+        public const string aEhrRusID = "EhrRusID";
+        public const string aIdEHR = "IdEHR";
+        public const string aCodeEHR = "CodeEHR";
+        public const string aNameEHR = "NameEHR";
+        /// <summary>
+        /// label and status are lowercase keys read as StringField. They must match the field names
+        /// exactly.
+        /// </summary>
+        public const string alabel = "label";
+        public const string astatus = "status";
+        
+        /// <summary>
+        /// Key of the link to the owning reference book. Its getter casts the stored Value, not the
+        /// field object.
+        /// </summary>
+        public const string pEhrRusRefBooks = "EhrRusRefBooks";
+        
+        public const string ObjectDescription = "Справочник типов медицинских изделий по классификации Росздравнадзора";
+        public const string _Entity = "EHR.EHR_RUS_6UJK3AJQ27";
+
+		/// <summary>
+		/// Binds the object to _Entity. The protected constructors bind to whatever data name the
+		/// caller passes.
+		/// </summary>
+		public EHR_RUS_6UJK3AJQ27() 
+            : base(_Entity)
+        {
+            
+        }
+        
+        protected EHR_RUS_6UJK3AJQ27(string DataName) 
+            : base(DataName)
+        {
+        }
+        
+        protected EHR_RUS_6UJK3AJQ27(IObjectDescription od, Apartment apartment, object pkValue) 
+            : base(od, apartment, pkValue) 
+        {
+        }
+        
+        /// <summary>
+        /// Deserialization constructor, needed for [Serializable]. It hands everything to the base,
+        /// so state added to this class must also be read here from info.
+        /// </summary>
+        protected EHR_RUS_6UJK3AJQ27(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+    
+}
+        
+        /// <summary>
+        /// Creates this exact class. A subclass that does not override both factories would get
+        /// EHR_RUS_6UJK3AJQ27 objects.
+        /// </summary>
+        protected override BaseObject KernelGetObject(IObjectDescription od, Apartment apartment, object pkValue)
+        {
+            return new EHR_RUS_6UJK3AJQ27(od, apartment, pkValue);
+        }
+        
+        protected override BaseObject KernelGetObject()
+        {
+            return new EHR_RUS_6UJK3AJQ27(DataName);
+        }
+
+        public IntField EhrRusID
+        {
+            get { return (IntField)Fields[aEhrRusID]; }
+        }
+        
+        public IntField IdEHR
+        {
+            get { return (IntField)Fields[aIdEHR]; }
+        }
+        
+        public StringField CodeEHR
+        {
+            get { return (StringField)Fields[aCodeEHR]; }
+        }
+        
+        public StringField NameEHR
+        {
+            get { return (StringField)Fields[aNameEHR]; }
+        }
+        
+        public StringField label
+        {
+            get { return (StringField)Fields[alabel]; }
+        }
+        
+        public StringField status
+        {
+            get { return (StringField)Fields[astatus]; }
+        }
+        
+        public EHR_RUS_REF_BOOKS EhrRusRefBooks
+        {
+            get { return (EHR_RUS_REF_BOOKS)Fields[pEhrRusRefBooks].Value; }
+            set { Fields[pEhrRusRefBooks].Value = value; }
+        }
+        
+        /// <summary>
+        /// Duplicates the key texts above, so a renamed key must change in both places.
+        /// </summary>
+        public static readonly StepString siaEhrRusID = new StepString("EhrRusID");
+        public static readonly StepString siaIdEHR = new StepString("IdEHR");
+        public static readonly StepString siaCodeEHR = new StepString("CodeEHR");
+        public static readonly StepString siaNameEHR = new StepString("NameEHR");
+        public static readonly StepString sialabel = new StepString("label");
+        public static readonly StepString siastatus = new StepString("status");
+        
+        public static readonly StepString sipEhrRusRefBooks = new StepString("EhrRusRefBooks");
+        
+
+
+        /// <summary>
+        /// GetInstance() with no arguments resolves to this overload, because the key overload has
+        /// no default. Without an apartment, the static base lookup is used.
+        /// </summary>
+        public static EHR_RUS_6UJK3AJQ27 GetInstance(bool isNew=true, Apartment apartment = null)
+        {
+            if(apartment == null)
+                return (EHR_RUS_6UJK3AJQ27)GetInstance(_Entity, isNew);
+            else return (EHR_RUS_6UJK3AJQ27)apartment.GetInstance(_Entity, isNew);
+        }
+
+        /// <summary>
+        /// A bool key binds to the overload above and is taken as isNew. A result of another type
+        /// throws InvalidCastException.
+        /// </summary>
+        public static EHR_RUS_6UJK3AJQ27 GetInstance(object primaryKey, Apartment apartment = null)
+        {
+            if(apartment == null)
+                return (EHR_RUS_6UJK3AJQ27)GetInstance(_Entity, primaryKey);
+            else return (EHR_RUS_6UJK3AJQ27)apartment.GetInstance(_Entity, primaryKey);
+        }
+
+
+	}
+
+}

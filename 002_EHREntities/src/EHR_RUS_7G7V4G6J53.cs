@@ -1,0 +1,126 @@
+#if !BuildModel
+using VCLib.Model;
+#endif
+using System;
+using System.Runtime.Serialization;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Common.Collections;
+using GEst.Description;
+using GEst.Expression;
+
+namespace EHR.Entities
+{ 
+	[Serializable] 
+	public class EHR_RUS_7G7V4G6J53 : EHRDataObject
+	{
+		#region Constants
+
+		public const String aEhrRusID = "EhrRusID";
+		public const String aIdEHR = "IdEHR";
+		public const String aNameEHR = "NameEHR";
+		public const String pEhrRusRefBooks = "EhrRusRefBooks";
+
+		public const String ObjectDescription = "Место приобретения яда";
+		public const String _Entity = "EHR.EHR_RUS_7G7V4G6J53";
+
+		#endregion
+		#region Constructors
+
+		public EHR_RUS_7G7V4G6J53() : base("EHR.EHR_RUS_7G7V4G6J53")
+		{
+		}
+
+		protected EHR_RUS_7G7V4G6J53(String DataName) : base(DataName)
+		{
+		}
+
+		protected EHR_RUS_7G7V4G6J53(IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue)
+		{
+		}
+
+		protected EHR_RUS_7G7V4G6J53(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		#endregion
+		#region Factory methods
+
+        protected override BaseObject KernelGetObject(IObjectDescription od, Apartment apartment, object pkValue)
+        { 
+			return new EHR_RUS_7G7V4G6J53(od, apartment, pkValue);
+        }
+
+        protected override BaseObject KernelGetObject()
+        { 
+			return new EHR_RUS_7G7V4G6J53(DataName);
+        }
+
+		#endregion
+		#region Property Field
+
+		public IntField EhrRusID
+		{
+			get
+			{
+				return (IntField)Fields[aEhrRusID];
+			}
+		}
+		public IntField IdEHR
+		{
+			get
+			{
+				return (IntField)Fields[aIdEHR];
+			}
+		}
+		public StringField NameEHR
+		{
+			get
+			{
+				return (StringField)Fields[aNameEHR];
+			}
+		}
+		
+		#endregion
+		#region Property Navigation
+
+		public EHR_RUS_REF_BOOKS EhrRusRefBooks
+		{
+			get
+			{
+				return (EHR_RUS_REF_BOOKS) Fields[pEhrRusRefBooks].Value;
+			}
+			set
+			{
+				Fields[pEhrRusRefBooks].Value = value;
+			}
+		}
+		
+		#endregion
+		#region Procedures
+
+		public static EHR_RUS_7G7V4G6J53 GetInstance(bool isNew = true, Apartment apartment = null)
+		{
+			if (apartment == null)
+				return (EHR_RUS_7G7V4G6J53) BaseObject.GetInstance(_Entity, isNew);
+			return (EHR_RUS_7G7V4G6J53) apartment.GetInstance(_Entity, isNew);
+		}
+		
+		public static EHR_RUS_7G7V4G6J53 GetInstance(object primaryKey, Apartment apartment = null)
+		{ 
+			if (apartment == null)
+				return (EHR_RUS_7G7V4G6J53) BaseObject.GetInstance(_Entity, primaryKey);
+			return (EHR_RUS_7G7V4G6J53) apartment.GetInstance(_Entity, primaryKey);
+		}
+
+		#endregion
+		#region Steps
+
+		public static readonly StepString siaEhrRusID = new StepString(aEhrRusID);
+		public static readonly StepString siaIdEHR = new StepString(aIdEHR);
+		public static readonly StepString siaNameEHR = new StepString(aNameEHR);
+		public static readonly StepString sipEhrRusRefBooks = new StepString(pEhrRusRefBooks);
+
+		#endregion
+	}
+}

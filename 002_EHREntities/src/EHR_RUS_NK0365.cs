@@ -1,0 +1,83 @@
+using System;
+
+using GEst;
+using GEst.Common;
+using GEst.Common.Presenter;
+using GEst.Common.Presenter.Views;
+using GEst.Description;
+using GEst.Common.Presenter.Views.CommonDialogs;
+using GEst.Service;
+using GEst.Unit;
+using GEst.Metadata;
+
+using GEst.Common.Fields;
+using GEst.Expression;
+using GEst.Expression.Functions;
+using GEst.Common.Presenter.Presenters.Base;
+using GEst.Common.Collections;
+
+namespace EHR.Entities {
+    [Serializable]
+    /// <summary>
+    /// Виды гормонотерапии
+    /// </summary>
+    public class EHR_RUS_NK0365 : EHR.Entities.EHRDataObject {
+        /// <summary>
+        /// Keys into Fields. They must match the object's field names exactly, or the getters below
+        /// fail.
+        /// </summary>
+        public const string aEhrRusID = "EhrRusID"; 
+        public const string aIdEHR = "IdEHR"; 
+        public const string aNameEHR = "NameEHR"; 
+
+        public const string pEhrRusRefBooks = "EhrRusRefBooks"; 
+
+        public const string ObjectDescription = "Виды гормонотерапии";
+        public const string _Entity = "EHR.EHR_RUS_NK0365";
+
+        /// <summary>
+        /// Same names as literals for expressions. Keep them in step with the constants.
+        /// </summary>
+        public static readonly GEst.Expression.StepString siaEhrRusID = new GEst.Expression.StepString("EhrRusID");
+        public static readonly GEst.Expression.StepString siaIdEHR = new GEst.Expression.StepString("IdEHR");
+        public static readonly GEst.Expression.StepString siaNameEHR = new GEst.Expression.StepString("NameEHR");
+
+        public static readonly GEst.Expression.StepString sipEhrRusRefBooks = new GEst.Expression.StepString("EhrRusRefBooks");
+
+        /// <summary>
+        /// The literal must equal _Entity.
+        /// </summary>
+        public EHR_RUS_NK0365() : base("EHR.EHR_RUS_NK0365") { }
+        protected EHR_RUS_NK0365(string DataName) : base(DataName) { }
+        protected EHR_RUS_NK0365(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue) 
+            : base(od, apartment, pkValue) { }
+        /// <summary>
+        /// Needed by deserialization of this type, even though no code here calls it.
+        /// </summary>
+        protected EHR_RUS_NK0365(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) 
+            : base(info, context) { }
+        protected override BaseObject KernelGetObject(IObjectDescription od, Apartment apartment, object pkValue) { return new EHR_RUS_NK0365(od, apartment, pkValue); }
+        protected override BaseObject KernelGetObject() { return new EHR_RUS_NK0365(this.DataName); }
+
+        public IntField EhrRusID { get { return (IntField)this.Fields[aEhrRusID]; } }
+        public IntField IdEHR { get { return (IntField)this.Fields[aIdEHR]; } }
+        public StringField NameEHR { get { return (StringField)this.Fields[aNameEHR]; } }
+
+        public EHR_RUS_REF_BOOKS EhrRusRefBooks { get { return (EHR_RUS_REF_BOOKS)this.Fields[pEhrRusRefBooks].Value; } set { this.Fields[pEhrRusRefBooks].Value = value; } }
+
+        public static new EHR_RUS_NK0365 GetInstance(bool isNew = true, GEst.Common.Apartment apartment = null) {
+            if(apartment == null)
+                return (EHR_RUS_NK0365)GEst.Common.BaseObject.GetInstance(_Entity, isNew);
+            else return (EHR_RUS_NK0365)apartment.GetInstance(_Entity, isNew);
+        }
+        /// <summary>
+        /// Null apartment means the global registry. The cast throws if the loaded object is of
+        /// another class.
+        /// </summary>
+        public static new EHR_RUS_NK0365 GetInstance(object primaryKey, GEst.Common.Apartment apartment = null) {
+            if(apartment == null)
+                return (EHR_RUS_NK0365)GEst.Common.BaseObject.GetInstance(_Entity, primaryKey);
+            else return (EHR_RUS_NK0365)apartment.GetInstance(_Entity, primaryKey);
+        }
+    }
+}

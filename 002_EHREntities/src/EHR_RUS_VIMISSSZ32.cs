@@ -1,0 +1,113 @@
+using System;
+using GEst.Expression;
+using GEst.Description;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Common.Fields.Collection;
+
+namespace EHR.Entities
+{
+	/// <summary>
+	/// Справочник для описания тонов сердца
+	/// </summary>
+	[Serializable]
+	public class EHR_RUS_VIMISSSZ32 : EHRDataObject
+	{
+		/// <summary>
+		/// This literal must equal _Entity, which GetInstance uses; if they differ, the two ways of
+		/// creating this object name different descriptions.
+		/// </summary>
+		public EHR_RUS_VIMISSSZ32() : base("EHR.EHR_RUS_VIMISSSZ32") { }
+		protected EHR_RUS_VIMISSSZ32(string DataName) : base(DataName){ }
+		protected EHR_RUS_VIMISSSZ32(IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue){ }
+		/// <summary>
+		/// Serialization constructor; without it, instances of this [Serializable] class cannot be
+		/// restored.
+		/// </summary>
+		protected EHR_RUS_VIMISSSZ32(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context){}
+		/// <summary>
+		/// Creating this concrete type lets the base factory return EHR_RUS_VIMISSSZ32 rather than
+		/// a plain EHRDataObject.
+		/// </summary>
+		protected override BaseObject KernelGetObject(IObjectDescription od, Apartment apartment, object pkValue)
+		{
+			return new EHR_RUS_VIMISSSZ32(od,apartment,pkValue);
+		}
+		/// <summary>
+		/// Passes DataName on, so the new object keeps this one's description name.
+		/// </summary>
+		protected override BaseObject KernelGetObject()
+		{
+			return new EHR_RUS_VIMISSSZ32(this.DataName);
+		}
+		
+		#region Эвристики
+		//Имена атрибутов и указателей
+		public const string aEhrRusID = "EhrRusID";
+		public GEst.Common.Fields.IntField EhrRusID
+		{
+			// The cast throws if aEhrRusID names a field that is not an IntField.
+			get {return (GEst.Common.Fields.IntField)this.Fields[aEhrRusID];}
+		}
+		public const string aIdEHR = "IdEHR";
+		public GEst.Common.Fields.IntField IdEHR
+		{
+			get {return (GEst.Common.Fields.IntField)this.Fields[aIdEHR];}
+		}
+		public const string aNameEHR = "NameEHR";
+		public GEst.Common.Fields.StringField NameEHR
+		{
+			get {return (GEst.Common.Fields.StringField)this.Fields[aNameEHR];}
+		}
+		public const string pEhrRusRefBooks = "EhrRusRefBooks";
+		public EHR_RUS_REF_BOOKS EhrRusRefBooks
+		{
+			// A null Value casts to null, so check the result before use.
+			get {return (EHR_RUS_REF_BOOKS)this.Fields[pEhrRusRefBooks].Value;}
+			set {this.Fields[pEhrRusRefBooks].Value = value;}
+		}
+		//Селекторная статика
+		public static readonly GEst.Expression.StepString siaEhrRusID = new GEst.Expression.StepString(aEhrRusID);
+		public static readonly GEst.Expression.StepString siaIdEHR = new GEst.Expression.StepString(aIdEHR);
+		public static readonly GEst.Expression.StepString siaNameEHR = new GEst.Expression.StepString(aNameEHR);
+		public static readonly GEst.Expression.StepString sipEhrRusRefBooks = new GEst.Expression.StepString(pEhrRusRefBooks);
+
+		// interpdef: ObjectDescriptionsBodies--object description
+		public const string ObjectDescription = @"Справочник для описания тонов сердца";
+
+		// interpdef: ObjectNamesBodies--class properties
+		public const string _Entity = "EHR.EHR_RUS_VIMISSSZ32";
+
+		// interpdef: GettersBodies--getters 
+		public static EHR_RUS_VIMISSSZ32 GetInstance(bool isNew = true, Apartment apartment = null)
+		{
+			// Without an apartment, the global BaseObject registry is used; the cast throws if
+			// _Entity maps to another class.
+			if (apartment == null)
+			{
+				return (EHR_RUS_VIMISSSZ32)GEst.Common.BaseObject.GetInstance(_Entity, isNew);
+			}
+			else
+			{
+				return (EHR_RUS_VIMISSSZ32)apartment.GetInstance(_Entity, isNew);
+			}
+		}
+		
+		/// <summary>
+		/// Loads by key rather than creating, with the same apartment fallback.
+		/// </summary>
+		public static EHR_RUS_VIMISSSZ32 GetInstance(object primaryKey,Apartment apartment = null)
+		{
+			if (apartment == null)
+			{
+				return (EHR_RUS_VIMISSSZ32)GEst.Common.BaseObject.GetInstance(_Entity, primaryKey);
+			}
+			else
+			{
+				return (EHR_RUS_VIMISSSZ32)apartment.GetInstance(_Entity, primaryKey);
+			}
+		}
+		
+		#endregion //Эвристики
+	}
+}

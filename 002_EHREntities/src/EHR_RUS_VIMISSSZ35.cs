@@ -1,0 +1,111 @@
+using System;
+using GEst.Expression;
+using GEst.Description;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Common.Fields.Collection;
+
+namespace EHR.Entities
+{
+	/// <summary>
+	/// Справочник для описания живота
+	/// </summary>
+	[Serializable]
+	public class EHR_RUS_VIMISSSZ35 : EHRDataObject
+	{
+		/// <summary>
+		/// Keep this literal equal to _Entity, which GetInstance uses; otherwise the two creation
+		/// paths name different descriptions.
+		/// </summary>
+		public EHR_RUS_VIMISSSZ35() : base("EHR.EHR_RUS_VIMISSSZ35") { }
+		protected EHR_RUS_VIMISSSZ35(string DataName) : base(DataName){ }
+		protected EHR_RUS_VIMISSSZ35(IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue){ }
+		/// <summary>
+		/// Serialization constructor; required to restore instances of this [Serializable] class.
+		/// </summary>
+		protected EHR_RUS_VIMISSSZ35(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context){}
+		/// <summary>
+		/// Creating this concrete type lets the base factory produce EHR_RUS_VIMISSSZ35 objects.
+		/// </summary>
+		protected override BaseObject KernelGetObject(IObjectDescription od, Apartment apartment, object pkValue)
+		{
+			return new EHR_RUS_VIMISSSZ35(od,apartment,pkValue);
+		}
+		/// <summary>
+		/// Passes DataName on, so the new object keeps the same description name.
+		/// </summary>
+		protected override BaseObject KernelGetObject()
+		{
+			return new EHR_RUS_VIMISSSZ35(this.DataName);
+		}
+		
+		#region Эвристики
+		//Имена атрибутов и указателей
+		public const string aEhrRusID = "EhrRusID";
+		public GEst.Common.Fields.IntField EhrRusID
+		{
+			// The cast throws if aEhrRusID names a field that is not an IntField.
+			get {return (GEst.Common.Fields.IntField)this.Fields[aEhrRusID];}
+		}
+		public const string aIdEHR = "IdEHR";
+		public GEst.Common.Fields.IntField IdEHR
+		{
+			get {return (GEst.Common.Fields.IntField)this.Fields[aIdEHR];}
+		}
+		public const string aNameEHR = "NameEHR";
+		public GEst.Common.Fields.StringField NameEHR
+		{
+			get {return (GEst.Common.Fields.StringField)this.Fields[aNameEHR];}
+		}
+		public const string pEhrRusRefBooks = "EhrRusRefBooks";
+		public EHR_RUS_REF_BOOKS EhrRusRefBooks
+		{
+			// A null Value casts to null, so the caller must check before use.
+			get {return (EHR_RUS_REF_BOOKS)this.Fields[pEhrRusRefBooks].Value;}
+			set {this.Fields[pEhrRusRefBooks].Value = value;}
+		}
+		//Селекторная статика
+		public static readonly GEst.Expression.StepString siaEhrRusID = new GEst.Expression.StepString(aEhrRusID);
+		public static readonly GEst.Expression.StepString siaIdEHR = new GEst.Expression.StepString(aIdEHR);
+		public static readonly GEst.Expression.StepString siaNameEHR = new GEst.Expression.StepString(aNameEHR);
+		public static readonly GEst.Expression.StepString sipEhrRusRefBooks = new GEst.Expression.StepString(pEhrRusRefBooks);
+
+		// interpdef: ObjectDescriptionsBodies--object description
+		public const string ObjectDescription = @"Справочник для описания живота";
+
+		// interpdef: ObjectNamesBodies--class properties
+		public const string _Entity = "EHR.EHR_RUS_VIMISSSZ35";
+
+		// interpdef: GettersBodies--getters 
+		public static EHR_RUS_VIMISSSZ35 GetInstance(bool isNew = true, Apartment apartment = null)
+		{
+			// A null apartment selects the global BaseObject registry; the cast throws if _Entity
+			// maps to a different class.
+			if (apartment == null)
+			{
+				return (EHR_RUS_VIMISSSZ35)GEst.Common.BaseObject.GetInstance(_Entity, isNew);
+			}
+			else
+			{
+				return (EHR_RUS_VIMISSSZ35)apartment.GetInstance(_Entity, isNew);
+			}
+		}
+		
+		/// <summary>
+		/// Loads by key instead of creating, with the same apartment fallback.
+		/// </summary>
+		public static EHR_RUS_VIMISSSZ35 GetInstance(object primaryKey,Apartment apartment = null)
+		{
+			if (apartment == null)
+			{
+				return (EHR_RUS_VIMISSSZ35)GEst.Common.BaseObject.GetInstance(_Entity, primaryKey);
+			}
+			else
+			{
+				return (EHR_RUS_VIMISSSZ35)apartment.GetInstance(_Entity, primaryKey);
+			}
+		}
+		
+		#endregion //Эвристики
+	}
+}

@@ -1,0 +1,206 @@
+using System;
+using System.Runtime.Serialization;
+
+using GEst.Common;
+using GEst.Common.Exceptions;
+using GEst.Common.Integrity;
+using GEst.Description;
+using GEst.Common.Fields;
+using GEst.Expression;
+
+namespace EHR.Entities
+{
+	/// <summary>
+	/// Справочник видов локальной сократимости
+	/// </summary>
+	[Serializable]
+    public class EHR_RUS_VIMISSSZ63: EHRDataObject
+    {
+        #region Constants
+
+        /// <summary>
+		/// Наименование поля: "EhrRusID"
+		/// </summary>
+		public const string aEhrRusID = "EhrRusID";
+
+        /// <summary>
+		/// Наименование поля: "IdEHR"
+		/// </summary>
+		public const string aIdEHR = "IdEHR"; 
+
+        /// <summary>
+		/// Наименование поля: "NameEHR"
+		/// </summary>
+		public const string aNameEHR = "NameEHR";
+
+        /// <summary>
+		/// Наименование ролевого свойства: "EhrRusRefBooks"
+		/// </summary>
+		public const string pEhrRusRefBooks = "EhrRusRefBooks";
+
+        /// <summary>
+        /// Имя отображения объекта
+        /// </summary>
+        public new const string ObjectDescription = "Справочник видов локальной сократимости";
+
+        /// <summary>
+        /// Имя сущности
+        /// </summary>
+        public new const string _Entity = "EHR.EHR_RUS_VIMISSSZ63";
+
+        #endregion Constants
+
+        #region Constructors
+
+        /// <summary>
+		/// Конструктор.
+		/// </summary>
+        public EHR_RUS_VIMISSSZ63() : 
+				base(_Entity)
+		{
+		}
+
+		/// <summary>
+		/// Конструктор.
+		/// </summary>
+		protected EHR_RUS_VIMISSSZ63(string DataName) :
+			base(DataName)
+		{
+		}
+
+		/// <summary>
+		/// Конструктор.
+		/// </summary>
+		protected EHR_RUS_VIMISSSZ63(IObjectDescription od, Apartment apartment, object pkValue):
+			base(od, apartment, pkValue)
+		{
+		}
+
+		/// <summary>
+		/// Конструктор.
+		/// </summary>
+		protected EHR_RUS_VIMISSSZ63(SerializationInfo info, StreamingContext context):
+			base(info, context)
+		{
+		}
+
+		#endregion Constructors
+
+		#region KernelGetObject
+
+		/// <summary>
+		/// Builds this exact type for a record keyed by pkValue. The GetInstance casts below need
+		/// an EHR_RUS_VIMISSSZ63 and throw InvalidCastException for any other type.
+		/// </summary>
+		protected override BaseObject KernelGetObject(IObjectDescription od, Apartment apartment, object pkValue)
+        {
+                return new EHR_RUS_VIMISSSZ63(od, apartment, pkValue);
+        }
+
+		/// <summary>
+		/// Uses DataName, not _Entity, so the copy keeps this instance's entity name, even one set
+		/// through the protected string constructor.
+		/// </summary>
+		protected override BaseObject KernelGetObject()
+        {
+                return new EHR_RUS_VIMISSSZ63(DataName);
+        }
+
+		#endregion KernelGetObject
+
+		#region Fields
+
+		/// <summary>
+		/// Поле: 
+		/// </summary>
+		public IntField EhrRusID
+		{
+			// Throws InvalidCastException if the field under aEhrRusID is not an IntField.
+			get { return ((GEst.Common.Fields.IntField)Fields[aEhrRusID]); }
+		}
+
+		/// <summary>
+		/// Поле: 
+		/// </summary>
+		public IntField IdEHR
+		{
+			get { return ((GEst.Common.Fields.IntField)Fields[aIdEHR]); }
+		}
+
+		/// <summary>
+		/// Поле: 
+		/// </summary>
+		public StringField NameEHR
+		{
+			get { return ((GEst.Common.Fields.StringField)Fields[aNameEHR]); }
+		}
+
+		#endregion Fields
+
+		#region EnteredProperties
+
+		public EHR_RUS_REF_BOOKS EhrRusRefBooks
+		{
+			// A null Value casts to null, so this returns null rather than throwing.
+			get { return ((EHR_RUS_REF_BOOKS)Fields[pEhrRusRefBooks].Value); }
+            set { Fields[pEhrRusRefBooks].Value = value; }
+		}
+
+		#endregion EnteredProperties
+
+		#region GetInstance
+
+		/// <summary>
+		/// A call with no arguments binds here with isNew true. A bool argument always binds here,
+		/// never to the primaryKey overload.
+		/// </summary>
+		public static EHR_RUS_VIMISSSZ63 GetInstance(bool isNew = true, Apartment apartment = null)
+		{
+			// With no apartment, the static base lookup supplies the object; otherwise the given
+			// apartment does.
+			if (apartment == null)
+				return (EHR_RUS_VIMISSSZ63)GetInstance(_Entity, isNew);
+			else
+				return (EHR_RUS_VIMISSSZ63)apartment.GetInstance(_Entity, isNew);
+		}
+
+		/// <summary>
+		/// Any non-bool key binds here as object. A bool key needs an explicit cast to object to
+		/// reach this overload.
+		/// </summary>
+		public static EHR_RUS_VIMISSSZ63 GetInstance(object primaryKey, Apartment apartment = null)
+		{
+			if (apartment == null)
+				return (EHR_RUS_VIMISSSZ63)GetInstance(_Entity, primaryKey);
+			else
+				return (EHR_RUS_VIMISSSZ63)apartment.GetInstance(_Entity, primaryKey);
+		}
+
+		#endregion GetInstance
+
+		#region StepStrings
+
+		/// <summary>
+		/// Выражение для поля: "EhrRusID"
+		/// </summary>
+		public static readonly StepString siaEhrRusID = new StepString(aEhrRusID);
+
+		/// <summary>
+		/// Выражение для поля: "IdEHR"
+		/// </summary>
+		public static readonly StepString siaIdEHR = new StepString(aIdEHR);
+
+		/// <summary>
+		/// Выражение для поля: "NameEHR"
+		/// </summary>
+		public static readonly StepString siaNameEHR = new StepString(aNameEHR);
+
+		/// <summary>
+		/// Выражение для ролевого свойства: "EhrRusRefBooks"
+		/// </summary>
+		public static readonly StepString sipEhrRusRefBooks = new StepString(pEhrRusRefBooks);
+
+		#endregion StepStrings
+
+	}
+}

@@ -1,0 +1,10 @@
+namespace Lookups
+{
+    /// <summary>
+    /// Config node holding a single lookup key string.
+    /// </summary>
+    public class LookupEntry : Core.ConfigNode
+    {
+        public string LookupKey;
+    }
+}

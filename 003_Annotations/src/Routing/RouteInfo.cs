@@ -1,0 +1,11 @@
+namespace Routing
+{
+    /// <summary>
+    /// Config node naming a source and a target as strings.
+    /// </summary>
+    public class RouteInfo : Core.ConfigNode
+    {
+        public string Source;
+        public string Target;
+    }
+}

@@ -1,0 +1,23 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Notes
+{
+    /// <summary>
+    /// Only fields are declared here; every method is inherited from VCLibDataForm.
+    /// </summary>
+    public class NoteEditor : VCLib.Client.VCLibDataForm
+    {
+        #region 字段
+
+        private IContainer components;
+        private GEst.UI.DbcTextBox textBox1;
+        private GEst.UI.DbcTextBox textBox2;
+        private GEst.UI.DbcLinkBox linkBox1;
+        private Label label1;
+        private Label label2;
+        private Label label3;
+
+        #endregion 字段
+    }
+}
