@@ -9,17 +9,14 @@ using GEst.Client;
 using GEst.Client.ClientModules;
 using GEst.Common;
 using GEst.Common.UI;
+using GEst.Description;
 using GEst.Controls.ObjectList;
 using GEst.Expression;
 using GEst.Processes.UI;
 using GEst.UI;
 using GEst.UI.Common;
-using GEst.UI.FormPanel;
 using VCLib.Client;
-using VCLib.Client.DbControls.Reports;
 using VCLib.Common;
-using VCLib.Controls.UI;
-using VCLib.DataControl;
 using VCLib.Entities;
 using EHR.Entities;
 using Process = VCLib.Common.Process;
@@ -158,7 +155,7 @@ namespace EHR.Client
                         // For EHR_RUS_MKB308 the tree shows the NameEHR attribute and orders by
                         // REC_CODE; the entity check comes first because that entity also matches
                         // the generic branch below.
-                        if (od.Name == EHR_RUS_MKB308.Model.Name) { displayNameInTreeLexem = new Path(EHR_RUS_MKB308.siaNameEHR); 
+                        if (od.Name == EHR_RUS_MKB308._Entity) { displayNameInTreeLexem = new Path(EHR_RUS_MKB308.siaNameEHR); 
                             AddLexemToOrderBy(EHR_RUS_MKB308.siaREC_CODE, false); 
                             } else 
                     if (od.Name.Contains("EHR.EHR_RUS") && BaseObject.GetObjectDescription(od.Name).Attributes.Contains("NameEHR"))

@@ -7,13 +7,8 @@ using VCLib.Client;
 using VCLib.Common;
 using VCLib.Entities;
 using GEst.Expression;
-using GEst.Shell;
-using GEst.Layout;
-using GEst.Report;
-using GEst.Workflow;
 using GEst.Entities;
 using GEst.Common;
-using GEst.BuiltInBusinessObjects;
 using GEst.Application.Client;
 
 using EHR.Entities;

@@ -13,11 +13,8 @@ namespace EHR.Client
 	using GEst.UI;
 	using GEst.UI.Common;
 	using GEst.Description;
-	using GEst.Description.SchemaLoading;
 	using GEst.Expression;
 	using GEst.Common;
-	using GEst.Validation;
-	using GEst.Object;
 
 
 	/// <summary>

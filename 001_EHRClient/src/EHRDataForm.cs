@@ -1,18 +1,10 @@
 using System.Windows.Forms;
 using GEst.UI.Common;
-using VCLib.Entities.Client;
 using VCLib;
 using VCLib.Client;
-using GEst.Security;
 using VCLib.Entities;
 using VCLib.Expressions;
-using VCLib.Entities.Security.Reg;
-using VCLib.Entities.Security;
 using GEst.Common;
-using GEst.Picture;
-using GEst.Localization.Post;
-using VCLib.Localization;
-using VCLib.Diagnostics.Configuration;
 using GEst.UI;
 
 namespace EHR.Client

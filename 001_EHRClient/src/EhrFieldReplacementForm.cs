@@ -3,24 +3,18 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
+using GEst;
 using GEst.Common;
 using GEst.Common.Fields;
 using GEst.Description;
-using GEst.DescriptionConfiguration.Generator;
 using GEst.Expression;
-using GEst.Expression.Xml;
 using GEst.Processes;
-using GEst.Processes.LowLevel;
 using GEst.Processes.UI;
 using GEst.UI;
-using GEst.UI.PresetFactories;
 using GEst.UI.Common;
 using GEst.Common.UI;
-using VCLib.Constants;
 using VCLib.Entities;
 using VCLib.Expressions;
-using VCLib.Utils;
-using GEst.UI.Grid;
 using EHR.Entities;
 
 namespace EHR.Client {
@@ -399,9 +393,9 @@ namespace EHR.Client {
 		private void InitializeComponent() {
 			this.label1 = new System.Windows.Forms.Label();
 			this.splitContainer1 = new System.Windows.Forms.SplitContainer();
-			this.NotFoundEhrs = new GEst.UI.Grid.ScrollListView();
+			this.NotFoundEhrs = new ScrollListView();
             this.label2 = new System.Windows.Forms.Label();
-			this.FillDataScrollListView = new GEst.UI.Grid.ScrollListView();
+			this.FillDataScrollListView = new ScrollListView();
 			this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
 			this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
 			this.ApplyButton = new System.Windows.Forms.Button();

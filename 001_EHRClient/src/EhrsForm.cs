@@ -90,7 +90,7 @@ namespace EHR.Client
             List<object[]> result;            
 
                 QueryValue userBooksQuery = new QueryValue();
-                userBooksQuery.EntityName = EHR_RUS_REF_BOOKS.EntityName;
+                userBooksQuery.EntityName = EHR_RUS_REF_BOOKS._Entity;
                 userBooksQuery.Value = new LexemList()
                                                     {
                                                         EHR_RUS_REF_BOOKS.siaCode,

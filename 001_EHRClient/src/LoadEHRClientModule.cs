@@ -4,13 +4,10 @@ using System.Collections;
 using GEst;
 using GEst.Common;
 using GEst.Client;
-using GEst.Processes.Server;
 using System.Diagnostics;
 using GEst.Client.ClientModules;
 using GEst.Common.UI;
 using GEst.Expression;
-using GEst.Session;
-using GEst.ObjectData.Operations.MetaObjectOperations;
 using EHR.Entities;
 using GEst.Processes.UI;
 using EHR.Processes;
@@ -52,7 +49,7 @@ namespace EHR.Client
         {
             List<ProcessKey> result = base.GetProcessKeys();
             result.Add(new ProcessKey("GetRefbooks"));
-            result.Add(new ProcessKey(ProcessCommand.openFormName, EHR_REPLACEMENT.Model.Name));
+            result.Add(new ProcessKey(ProcessCommand.openFormName, EHR_REPLACEMENT._Entity));
             return result;
         }
 

@@ -1,3 +1,4 @@
+using GEst;
 using GEst.UI.Common;
 using GEst.Common;
 using GEst.Description;

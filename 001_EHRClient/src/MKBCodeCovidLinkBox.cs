@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using GEst;
 using GEst.UI.Common;
 using GEst.Common;
 using GEst.Description;

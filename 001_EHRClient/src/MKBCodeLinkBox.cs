@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using GEst;
 using GEst.UI.Common;
 using GEst.Common;
 using GEst.Description;

@@ -8,7 +8,6 @@ using GEst.Expression;
 using GEst.Description;
 using EHR.Processes;
 using GEst.Client;
-using VCLib.SDProcessing;
 
 namespace EHR.Client
 {

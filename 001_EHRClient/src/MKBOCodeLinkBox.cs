@@ -3,7 +3,6 @@ using GEst;
 using GEst.Expression;
 using GEst.UI;
 using GEst.UI.Common;
-using GEst.Attributes;
 using EHR.Entities;
 using VCLib.Entities;
 using GEst.Common;

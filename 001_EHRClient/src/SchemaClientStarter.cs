@@ -19,6 +19,7 @@ namespace EHR.Client
 		public override void BeforeStart()
 		{
 			SchemaEntities.RegisterObjectTypes(starter);
+			SchemaEntities.RegisterBinarySerializerTypes();
 		}
 
 		public override void Start()

@@ -1,5 +1,4 @@
 using System;
-using VCLib.Common.Collections;
 using VCLib.Common;
 using GEst.Client;
 using System.Windows.Forms;

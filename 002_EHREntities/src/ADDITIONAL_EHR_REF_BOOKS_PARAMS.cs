@@ -10,9 +10,7 @@ namespace EHR.Entities
 	using GEst.Description;
 	using GEst.Entities;
 	using GEst.Expression;
-	using GEst.Utils;
 	using VCLib.Entities;
-	using VCLib.MisClientClasses;
 
 	/// <summary>
 	/// Доменный объект <c>Дополнительные параметры для EhrRefBooks (устаревшая сущность)</c>.

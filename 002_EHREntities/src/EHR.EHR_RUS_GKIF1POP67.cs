@@ -1,11 +1,11 @@
 namespace EHR.Entities
 {
 	using System;
-	using PriteTra.Expression;
-	using PriteTra.Common;
-	using PriteTra.Common.Collections;
-	using PriteTra.Common.Fields;
-	using PriteTra.Description;
+	using GEst.Expression;
+	using GEst.Common;
+	using GEst.Common.Collections;
+	using GEst.Common.Fields;
+	using GEst.Description;
 
 	/// <summary>
 	/// РЭМД. Типы связей электронных медицинских документов

@@ -4,12 +4,9 @@ using System; // Type
 using System.Runtime.Serialization; // SerializationInfo
 // GetEst
 using GEst.Expression;
-using GEst.Expression.Functions;
 using GEst.Common;
-using GEst.Common.Base;
 using GEst.Common.Fields;
 using GEst.Common.Collections;
-using GEst.Common.Documents;
 using GEst.Description;
 
 namespace EHR.Entities

@@ -4,7 +4,6 @@ using GEst.Common.Fields;
 using GEst.Common.Collections;
 using GEst.Expression;
 using GEst.Description;
-using VCLib.VCHelpers;
 using Newtonsoft.Json.Linq;
 ////////////////////////////////////////////////////////////////////
 // Этот файл был сгенерирован с помощью шаблона EntityGenerator

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using GEst;
 using GEst.Common;
 using GEst.Common.Fields;
-using GEst.Common.Data;
 using GEst.Common.Collections;
 using GEst.Description;
 using GEst.Expression;

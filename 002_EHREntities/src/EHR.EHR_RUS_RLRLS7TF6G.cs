@@ -1,11 +1,10 @@
 using System;
 using System.Runtime.Serialization;
-using PriteTra.Common;
-using PriteTra.Common.Fields;
-using PriteTra.Common.Collections;
-using PriteTra.Expression;
-using PriteTra.Interfaces;
-using PriteTra.Description;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Common.Collections;
+using GEst.Expression;
+using GEst.Description;
 using EHR.Entities;
 
 namespace EHR.Entities

@@ -1,12 +1,10 @@
 using System;
 using System.Runtime.Serialization;
-using PriteTra.Common;
-using PriteTra.Expression;
-using PriteTra.Patterns.Lazy;
-using PriteTra.Constraint;
-using PriteTra.Common.Fields;
-using PriteTra.Description;
-using PriteTra.Entities;
+using GEst.Common;
+using GEst.Expression;
+using GEst.Common.Fields;
+using GEst.Description;
+using GEst.Entities;
 
 namespace EHR.Entities { 
 	/// <summary>

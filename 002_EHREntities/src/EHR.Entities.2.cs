@@ -1,8 +1,8 @@
-using PriteTra.Common;
-using PriteTra.Common.Collections;
-using PriteTra.Common.Fields;
-using PriteTra.Description;
-using PriteTra.Expression;
+using GEst.Common;
+using GEst.Common.Collections;
+using GEst.Common.Fields;
+using GEst.Description;
+using GEst.Expression;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using GC=System.GC;
@@ -68,7 +68,7 @@ namespace EHR.Entities
 		/// The override makes objects the base builds from a description come back as this class
 		/// rather than as a plain BaseObject.
 		/// </summary>
-		protected override BaseObject KernelGetObject(IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue)
+		protected override BaseObject KernelGetObject(IObjectDescription od, GEst.Common.Apartment apartment, object pkValue)
 		{
 			return new EHR_RUS_FRN469(od, apartment, pkValue);
 		}
@@ -210,7 +210,7 @@ namespace EHR.Entities
 		{
 		}
 
-		protected override BaseObject KernelGetObject(IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue)
+		protected override BaseObject KernelGetObject(IObjectDescription od, GEst.Common.Apartment apartment, object pkValue)
 		{
 			return new EHR_RUS_FRN9N83R2P(od, apartment, pkValue);
 		}
@@ -312,7 +312,7 @@ namespace EHR.Entities
 		{
 		}
 
-		protected override BaseObject KernelGetObject(IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue)
+		protected override BaseObject KernelGetObject(IObjectDescription od, GEst.Common.Apartment apartment, object pkValue)
 		{
 			return new EHR_RUS_FRV440(od, apartment, pkValue);
 		}
@@ -463,7 +463,7 @@ namespace EHR.Entities
 		{
 		}
 
-		protected override BaseObject KernelGetObject(IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue)
+		protected override BaseObject KernelGetObject(IObjectDescription od, GEst.Common.Apartment apartment, object pkValue)
 		{
 			return new EHR_RUS_FS7OH43L40(od, apartment, pkValue);
 		}
@@ -556,7 +556,7 @@ namespace EHR.Entities
 		{
 		}
 
-		protected override BaseObject KernelGetObject(IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue)
+		protected override BaseObject KernelGetObject(IObjectDescription od, GEst.Common.Apartment apartment, object pkValue)
 		{
 			return new EHR_RUS_G0RH2VJHTN(od, apartment, pkValue);
 		}
@@ -668,7 +668,7 @@ namespace EHR.Entities
 		{
 		}
 
-		protected override BaseObject KernelGetObject(IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue)
+		protected override BaseObject KernelGetObject(IObjectDescription od, GEst.Common.Apartment apartment, object pkValue)
 		{
 			return new EHR_RUS_G0TFGU4PO8(od, apartment, pkValue);
 		}

@@ -2,16 +2,10 @@ namespace EHR.Entities
 {
 	using System;
 	using System.Runtime.Serialization;
-	using GEst.Data;
 	using GEst.Common;
 	using GEst.Common.Fields;
 	using GEst.Common.Collections;
-	using GEst.Data.Command;
-	using GEst.Data.Command.CommandBuilders;
-	using GEst.Data.MetaData;
 	using GEst.Description;
-	using VCSchDscrLibrary;
-	using GEst.Data.DML;
 	using GEst.Expression;
 
 	/// <summary>

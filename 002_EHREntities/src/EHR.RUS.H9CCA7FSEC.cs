@@ -4,7 +4,6 @@ using GEst.Common;
 using GEst.Common.Fields;
 using GEst.Description;
 using GEst.Expression;
-using SO = GEst.Expression.SqlObject;
 using Nmsp = EHR.Entities;
 namespace EHR.Entities
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using GEst.Common;
 using GEst.Common.Fields;
-using GEst.Common.Fields.Enums;
 using GEst.Description;
 using G = GEst.Expression;
 

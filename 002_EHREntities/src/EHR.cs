@@ -1,8 +1,8 @@
 using System;
-using PriteTra.Common;
-using PriteTra.Common.Fields;
-using PriteTra.Common.Collections;
-using PriteTra.Expression;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Common.Collections;
+using GEst.Expression;
 
 
 
@@ -65,7 +65,7 @@ namespace EHR.Entities
         {
         }
 
-        protected EHR_RUS_9GB2MMRP81(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue)
+        protected EHR_RUS_9GB2MMRP81(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue)
         {
         }
 
@@ -82,7 +82,7 @@ namespace EHR.Entities
         /// Factory hooks used by the base. Each must return this concrete class, because the casts
         /// in GetInstance expect it.
         /// </summary>
-        protected override BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue)
+        protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue)
         {
             return new EHR_RUS_9GB2MMRP81(od, apartment, pkValue);
         }
@@ -234,7 +234,7 @@ namespace EHR.Entities
         {
         }
 
-        protected EHR_RUS_9LU14QLCDF(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue)
+        protected EHR_RUS_9LU14QLCDF(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue)
         {
         }
 
@@ -249,7 +249,7 @@ namespace EHR.Entities
         /// <summary>
         /// Must return this concrete class for the casts in GetInstance to succeed.
         /// </summary>
-        protected override BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue)
+        protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue)
         {
             return new EHR_RUS_9LU14QLCDF(od, apartment, pkValue);
         }
@@ -342,7 +342,7 @@ namespace EHR.Entities
         {
         }
 
-        protected EHR_RUS_9P2UESEE1B(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue)
+        protected EHR_RUS_9P2UESEE1B(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue)
         {
         }
 
@@ -354,7 +354,7 @@ namespace EHR.Entities
         /// <summary>
         /// Must return this concrete class for the casts in GetInstance to succeed.
         /// </summary>
-        protected override BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue)
+        protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue)
         {
             return new EHR_RUS_9P2UESEE1B(od, apartment, pkValue);
         }
@@ -461,7 +461,7 @@ namespace EHR.Entities
         {
         }
 
-        protected EHR_RUS_9PDRCQ63TV(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue)
+        protected EHR_RUS_9PDRCQ63TV(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue)
         {
         }
 
@@ -473,7 +473,7 @@ namespace EHR.Entities
         /// <summary>
         /// Must return this concrete class for the casts in GetInstance and ParentID to line up.
         /// </summary>
-        protected override BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue)
+        protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue)
         {
             return new EHR_RUS_9PDRCQ63TV(od, apartment, pkValue);
         }
@@ -666,7 +666,7 @@ namespace EHR.Entities
         {
         }
 
-        protected EHR_RUS_9QLFBI2SQS(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue)
+        protected EHR_RUS_9QLFBI2SQS(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue)
         {
         }
 
@@ -678,7 +678,7 @@ namespace EHR.Entities
         /// <summary>
         /// Must return this concrete class for the casts in GetInstance to succeed.
         /// </summary>
-        protected override BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue)
+        protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue)
         {
             return new EHR_RUS_9QLFBI2SQS(od, apartment, pkValue);
         }

@@ -1,11 +1,7 @@
 using System;
 using VCLib.Entities;
-using VCLib.Entities.AccessManagement;
 using GEst.Common;
-using GEst.Common.Entities;
 using GEst.Description;
-using VCLib.Entities.Attributes;
-using GEst.Common.Attributes;
 using VCLib.Common;
 using GEst.Common.Fields;
 using Newtonsoft.Json;

@@ -1,11 +1,11 @@
 using System;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using PriteTra.Common;
-using PriteTra.Common.Fields;
-using PriteTra.Common.Collections;
-using PriteTra.Description;
-using PriteTra.Expression;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Common.Collections;
+using GEst.Description;
+using GEst.Expression;
 
 namespace EHR.Entities
 {

@@ -9,9 +9,7 @@ namespace EHR.Entities
 	using GEst.Description;
 	using GEst.Entities;
 	using GEst.Expression;
-	using GEst.Utils;
 	using VCLib.Entities;
-	using VCLib.MisClientClasses;
 
 	/// <summary>
 	/// Доменный объект <c>Кастомный параметр (устаревшая сущность)</c>.

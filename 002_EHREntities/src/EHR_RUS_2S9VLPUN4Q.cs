@@ -3,20 +3,14 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 
 using GEst.Common;
-using GEst.Common.BaseObjects;
 using GEst.Common.Fields;
-using GEst.Helpers;
 using GEst.Description;
-using GEst.Data;
-using GEst.Exception;
 
 
 using GEst.Expression;
-using VCLib.Exception;
 
 
 using VCLib.Entities;
-using GEst.Setting;
 using GEst;
 
 namespace EHR.Entities

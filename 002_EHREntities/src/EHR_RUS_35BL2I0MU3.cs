@@ -1,9 +1,8 @@
 using System;
 
-using PriteTra.Tools;
-using PriteTra.Common;
-using PriteTra.Common.Fields;
-using PriteTra.Expression;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Expression;
 
 namespace EHR.Entities
 {
@@ -42,7 +41,7 @@ namespace EHR.Entities
 		/// <param name="DataName">Название Entity</param>
 		protected EHR_RUS_35BL2I0MU3(string DataName) : base(DataName) { }
 
-		protected EHR_RUS_35BL2I0MU3(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
+		protected EHR_RUS_35BL2I0MU3(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
 
 		/// <summary>
 		/// Deserialisation constructor forwarded to the base. Keep this exact parameter list,
@@ -52,7 +51,7 @@ namespace EHR.Entities
 
 		#region KernelGetObject
 
-		protected override BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue)
+		protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue)
 		{
 			// This override makes the base factory produce this type. A subclass that does not
 			// override it gets instances of this class.
@@ -98,13 +97,13 @@ namespace EHR.Entities
 		/// With no apartment, BaseObject.GetInstance is used. The cast throws if the returned
 		/// object is of another type.
 		/// </summary>
-		public static new EHR_RUS_35BL2I0MU3 GetInstance(bool isNew = true, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_35BL2I0MU3 GetInstance(bool isNew = true, GEst.Common.Apartment apartment = null)
 		{
 			return apartment == null ? (EHR_RUS_35BL2I0MU3)BaseObject.GetInstance(_Entity, isNew) : 
 			                           (EHR_RUS_35BL2I0MU3)apartment.GetInstance(_Entity, isNew);
 		}
 
-		public static new EHR_RUS_35BL2I0MU3 GetInstance(object primaryKey, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_35BL2I0MU3 GetInstance(object primaryKey, GEst.Common.Apartment apartment = null)
 		{
 			return apartment == null ? (EHR_RUS_35BL2I0MU3)BaseObject.GetInstance(_Entity, primaryKey) : 
 			                           (EHR_RUS_35BL2I0MU3)apartment.GetInstance(_Entity, primaryKey);

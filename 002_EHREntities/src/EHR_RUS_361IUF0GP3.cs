@@ -1,9 +1,8 @@
 using System;
 
-using PriteTra.Tools;
-using PriteTra.Common;
-using PriteTra.Common.Fields;
-using PriteTra.Expression;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Expression;
 
 namespace EHR.Entities
 {
@@ -53,7 +52,7 @@ namespace EHR.Entities
 		/// <param name="DataName">Название Entity</param>
 		protected EHR_RUS_361IUF0GP3(string DataName) : base(DataName) { }
 
-		protected EHR_RUS_361IUF0GP3(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
+		protected EHR_RUS_361IUF0GP3(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
 
 		/// <summary>
 		/// Deserialisation constructor. Runtime serialization looks it up by this signature, so it
@@ -63,7 +62,7 @@ namespace EHR.Entities
 
 		#region KernelGetObject
 
-		protected override BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue)
+		protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue)
 		{
 			return new EHR_RUS_361IUF0GP3(od, apartment, pkValue);
 		}
@@ -112,7 +111,7 @@ namespace EHR.Entities
 		/// Called with no arguments, this resolves to isNew = true. Without an apartment the
 		/// instance comes from BaseObject.GetInstance.
 		/// </summary>
-		public static new EHR_RUS_361IUF0GP3 GetInstance(bool isNew = true, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_361IUF0GP3 GetInstance(bool isNew = true, GEst.Common.Apartment apartment = null)
 		{
 			return apartment == null ? (EHR_RUS_361IUF0GP3)BaseObject.GetInstance(_Entity, isNew) : 
 			                           (EHR_RUS_361IUF0GP3)apartment.GetInstance(_Entity, isNew);
@@ -121,7 +120,7 @@ namespace EHR.Entities
 		/// <summary>
 		/// A primaryKey argument of type bool binds to the isNew overload above, not to this one.
 		/// </summary>
-		public static new EHR_RUS_361IUF0GP3 GetInstance(object primaryKey, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_361IUF0GP3 GetInstance(object primaryKey, GEst.Common.Apartment apartment = null)
 		{
 			return apartment == null ? (EHR_RUS_361IUF0GP3)BaseObject.GetInstance(_Entity, primaryKey) : 
 			                           (EHR_RUS_361IUF0GP3)apartment.GetInstance(_Entity, primaryKey);

@@ -1,9 +1,8 @@
 using System;
 
-using PriteTra.Tools;
-using PriteTra.Common;
-using PriteTra.Common.Fields;
-using PriteTra.Expression;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Expression;
 
 namespace EHR.Entities
 {
@@ -46,13 +45,13 @@ namespace EHR.Entities
 		/// This constructor receives the description, apartment and key from the base factory
 		/// through KernelGetObject below.
 		/// </summary>
-		protected EHR_RUS_37M9LEHRHK(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
+		protected EHR_RUS_37M9LEHRHK(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
 
 		protected EHR_RUS_37M9LEHRHK(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 
 		#region KernelGetObject
 
-		protected override BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue)
+		protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue)
 		{
 			return new EHR_RUS_37M9LEHRHK(od, apartment, pkValue);
 		}
@@ -94,7 +93,7 @@ namespace EHR.Entities
 		#region Static fasade
 		
 		
-		public static new EHR_RUS_37M9LEHRHK GetInstance(bool isNew = true, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_37M9LEHRHK GetInstance(bool isNew = true, GEst.Common.Apartment apartment = null)
 		{
 			// A null apartment selects BaseObject.GetInstance. The cast fails if the object
 			// returned for this entity name is not this class.
@@ -102,7 +101,7 @@ namespace EHR.Entities
 			                           (EHR_RUS_37M9LEHRHK)apartment.GetInstance(_Entity, isNew);
 		}
 
-		public static new EHR_RUS_37M9LEHRHK GetInstance(object primaryKey, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_37M9LEHRHK GetInstance(object primaryKey, GEst.Common.Apartment apartment = null)
 		{
 			return apartment == null ? (EHR_RUS_37M9LEHRHK)BaseObject.GetInstance(_Entity, primaryKey) : 
 			                           (EHR_RUS_37M9LEHRHK)apartment.GetInstance(_Entity, primaryKey);

@@ -1,9 +1,8 @@
 using System;
 
-using PriteTra.Tools;
-using PriteTra.Common;
-using PriteTra.Common.Fields;
-using PriteTra.Expression;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Expression;
 
 namespace EHR.Entities
 {
@@ -42,7 +41,7 @@ namespace EHR.Entities
 		/// <param name="DataName">Название Entity</param>
 		protected EHR_RUS_39CQBH3PUL(string DataName) : base(DataName) { }
 
-		protected EHR_RUS_39CQBH3PUL(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
+		protected EHR_RUS_39CQBH3PUL(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
 
 		/// <summary>
 		/// Deserialisation constructor. Runtime serialization locates it by these parameter types,
@@ -52,7 +51,7 @@ namespace EHR.Entities
 
 		#region KernelGetObject
 
-		protected override BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue)
+		protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue)
 		{
 			// This override is why the base factory returns this class and not the base type. A
 			// subclass needs its own override.
@@ -99,7 +98,7 @@ namespace EHR.Entities
 		#region Static fasade
 		
 		
-		public static new EHR_RUS_39CQBH3PUL GetInstance(bool isNew = true, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_39CQBH3PUL GetInstance(bool isNew = true, GEst.Common.Apartment apartment = null)
 		{
 			// Called with no arguments, this uses isNew = true. An apartment, when given, supplies
 			// the instance instead of BaseObject.
@@ -107,7 +106,7 @@ namespace EHR.Entities
 			                           (EHR_RUS_39CQBH3PUL)apartment.GetInstance(_Entity, isNew);
 		}
 
-		public static new EHR_RUS_39CQBH3PUL GetInstance(object primaryKey, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_39CQBH3PUL GetInstance(object primaryKey, GEst.Common.Apartment apartment = null)
 		{
 			// The cast throws if the key lookup yields an object of another type. A bool key binds
 			// to the overload above.

@@ -1,9 +1,8 @@
 using System;
 
-using PriteTra.Tools;
-using PriteTra.Common;
-using PriteTra.Common.Fields;
-using PriteTra.Expression;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Expression;
 
 namespace EHR.Entities
 {
@@ -46,7 +45,7 @@ namespace EHR.Entities
 		/// <param name="DataName">Название Entity</param>
 		protected EHR_RUS_3BA39V4RDC(string DataName) : base(DataName) { }
 
-		protected EHR_RUS_3BA39V4RDC(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
+		protected EHR_RUS_3BA39V4RDC(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
 
 		/// <summary>
 		/// Deserialisation constructor. Runtime serialization finds it by this signature.
@@ -55,7 +54,7 @@ namespace EHR.Entities
 
 		#region KernelGetObject
 
-		protected override BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue)
+		protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue)
 		{
 			// This override lets the base factory create this concrete type. Subclasses must
 			// override it to get their own type.
@@ -102,7 +101,7 @@ namespace EHR.Entities
 		#region Static fasade
 		
 		
-		public static new EHR_RUS_3BA39V4RDC GetInstance(bool isNew = true, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_3BA39V4RDC GetInstance(bool isNew = true, GEst.Common.Apartment apartment = null)
 		{
 			// A null apartment sends the request to BaseObject.GetInstance. The result is cast to
 			// this class and throws if it is another type.
@@ -110,7 +109,7 @@ namespace EHR.Entities
 			                           (EHR_RUS_3BA39V4RDC)apartment.GetInstance(_Entity, isNew);
 		}
 
-		public static new EHR_RUS_3BA39V4RDC GetInstance(object primaryKey, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_3BA39V4RDC GetInstance(object primaryKey, GEst.Common.Apartment apartment = null)
 		{
 			return apartment == null ? (EHR_RUS_3BA39V4RDC)BaseObject.GetInstance(_Entity, primaryKey) : 
 			                           (EHR_RUS_3BA39V4RDC)apartment.GetInstance(_Entity, primaryKey);

@@ -1,9 +1,8 @@
 using System;
 
-using PriteTra.Tools;
-using PriteTra.Common;
-using PriteTra.Common.Fields;
-using PriteTra.Expression;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Expression;
 
 namespace EHR.Entities
 {
@@ -42,7 +41,7 @@ namespace EHR.Entities
 		/// <param name="DataName">Название Entity</param>
 		protected EHR_RUS_3DM6E9N8F2(string DataName) : base(DataName) { }
 
-		protected EHR_RUS_3DM6E9N8F2(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
+		protected EHR_RUS_3DM6E9N8F2(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
 
 		/// <summary>
 		/// Deserialisation constructor forwarded to the base. Runtime serialization locates it by
@@ -52,7 +51,7 @@ namespace EHR.Entities
 
 		#region KernelGetObject
 
-		protected override BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue)
+		protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue)
 		{
 			// This override makes the base factory return this class. A subclass that omits its
 			// own override receives this type.
@@ -95,7 +94,7 @@ namespace EHR.Entities
 		#region Static fasade
 		
 		
-		public static new EHR_RUS_3DM6E9N8F2 GetInstance(bool isNew = true, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_3DM6E9N8F2 GetInstance(bool isNew = true, GEst.Common.Apartment apartment = null)
 		{
 			// Called with no arguments, this resolves to isNew = true. Without an apartment,
 			// BaseObject.GetInstance is used.
@@ -103,7 +102,7 @@ namespace EHR.Entities
 			                           (EHR_RUS_3DM6E9N8F2)apartment.GetInstance(_Entity, isNew);
 		}
 
-		public static new EHR_RUS_3DM6E9N8F2 GetInstance(object primaryKey, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_3DM6E9N8F2 GetInstance(object primaryKey, GEst.Common.Apartment apartment = null)
 		{
 			// A bool primaryKey binds to the isNew overload instead. The cast throws on an object
 			// of another type.

@@ -1,9 +1,8 @@
 using System;
 
-using PriteTra.Tools;
-using PriteTra.Common;
-using PriteTra.Common.Fields;
-using PriteTra.Expression;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Expression;
 
 namespace EHR.Entities
 {
@@ -56,7 +55,7 @@ namespace EHR.Entities
 		/// <param name="DataName">Название Entity</param>
 		protected EHR_RUS_3HK3BU6AIE(string DataName) : base(DataName) { }
 
-		protected EHR_RUS_3HK3BU6AIE(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
+		protected EHR_RUS_3HK3BU6AIE(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
 
 		/// <summary>
 		/// Deserialisation constructor. Runtime serialization finds it by these parameter types, so
@@ -66,7 +65,7 @@ namespace EHR.Entities
 
 		#region KernelGetObject
 
-		protected override BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue)
+		protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue)
 		{
 			// This override makes the base factory produce this type. A subclass without its own
 			// override gets this class.
@@ -151,7 +150,7 @@ namespace EHR.Entities
 		#region Static fasade
 		
 		
-		public static new EHR_RUS_3HK3BU6AIE GetInstance(bool isNew = true, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_3HK3BU6AIE GetInstance(bool isNew = true, GEst.Common.Apartment apartment = null)
 		{
 			// A null apartment means BaseObject.GetInstance supplies the object. Called with no
 			// arguments, this uses isNew = true.
@@ -159,7 +158,7 @@ namespace EHR.Entities
 			                           (EHR_RUS_3HK3BU6AIE)apartment.GetInstance(_Entity, isNew);
 		}
 
-		public static new EHR_RUS_3HK3BU6AIE GetInstance(object primaryKey, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_3HK3BU6AIE GetInstance(object primaryKey, GEst.Common.Apartment apartment = null)
 		{
 			// A bool primaryKey resolves to the isNew overload above. The cast throws on an object
 			// of another type.

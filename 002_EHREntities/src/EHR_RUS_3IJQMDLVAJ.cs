@@ -1,9 +1,8 @@
 using System;
 
-using PriteTra.Tools;
-using PriteTra.Common;
-using PriteTra.Common.Fields;
-using PriteTra.Expression;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Expression;
 
 namespace EHR.Entities
 {
@@ -54,7 +53,7 @@ namespace EHR.Entities
 		/// <param name="DataName">Название Entity</param>
 		protected EHR_RUS_3IJQMDLVAJ(string DataName) : base(DataName) { }
 
-		protected EHR_RUS_3IJQMDLVAJ(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
+		protected EHR_RUS_3IJQMDLVAJ(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
 
 		/// <summary>
 		/// Deserialisation constructor. Runtime serialization looks it up by this signature.
@@ -63,7 +62,7 @@ namespace EHR.Entities
 
 		#region KernelGetObject
 
-		protected override BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, PriteTra.Common.Apartment apartment, object pkValue)
+		protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, GEst.Common.Apartment apartment, object pkValue)
 		{
 			// This override makes the base factory return this class. A subclass has to override
 			// it to get its own type.
@@ -105,7 +104,7 @@ namespace EHR.Entities
 		#region Static fasade
 		
 		
-		public static new EHR_RUS_3IJQMDLVAJ GetInstance(bool isNew = true, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_3IJQMDLVAJ GetInstance(bool isNew = true, GEst.Common.Apartment apartment = null)
 		{
 			// Called with no arguments, this resolves to isNew = true. A null apartment sends the
 			// call to BaseObject.GetInstance.
@@ -113,7 +112,7 @@ namespace EHR.Entities
 			                           (EHR_RUS_3IJQMDLVAJ)apartment.GetInstance(_Entity, isNew);
 		}
 
-		public static new EHR_RUS_3IJQMDLVAJ GetInstance(object primaryKey, PriteTra.Common.Apartment apartment = null)
+		public static new EHR_RUS_3IJQMDLVAJ GetInstance(object primaryKey, GEst.Common.Apartment apartment = null)
 		{
 			// A bool key binds to the isNew overload instead. The cast throws if the returned
 			// object is of another type.

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using GEst.Common;
 using GEst.Expression;
 using GEst.Description;
-using GEst.Common.Expressions;
-using VitalLinkDataObject=GEst.Common.VitalLink.VitalLinkDataObject;
 
 namespace EHR.Entities
 {

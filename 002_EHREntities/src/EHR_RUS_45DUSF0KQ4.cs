@@ -1,13 +1,9 @@
 using GEst.Common;
 using GEst.Common.Fields;
-using GEst.Common.Interface;
-using GEst.Common.Ref;
 using GEst.Description;
 using GEst.Expression;
-using GEst.Reflection;
 using VCLib.Entities;
 using System.Runtime.Serialization;
-using GEst.Description.Serialization;
 
 namespace EHR.Entities
 {

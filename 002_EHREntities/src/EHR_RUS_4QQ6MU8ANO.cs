@@ -2,10 +2,7 @@ namespace EHR.Entities {
     using System;
     using System.Xml.Serialization;
     using GEst.Common;
-    using GEst.Common.Compare;
-    using GEst.Common.DataBase;
     using GEst.Common.Fields;
-    using GEst.Data;
     using GEst.Description;
     using GEst.Expression;
     

@@ -1,20 +1,13 @@
 using System;
 using System.Runtime.Serialization;
 using VCLib.Expressions;
-using VCLib.Collections;
-using GEst.Formula;
 using VCLib.Entities;
 using VCLib.Common;
-using VCLib.Context;
 using Newtonsoft.Json;
 using GEst.Common;
 using GEst.Expression;
 using GEst.Description;
 using GEst.Common.Fields;
-using GEst.Grid;
-using GEst.Grid.Json;
-using GEst.Ribbon;
-using GEst.UI.Container;
 
 namespace EHR.Entities
 {

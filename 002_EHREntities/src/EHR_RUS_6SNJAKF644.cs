@@ -1,15 +1,9 @@
 using System;
-using PriteTra.Common;
-using PriteTra.Common.Fields;
-using PriteTra.Expression;
-using RaldaVia.Common;
-using PriteTra.Utils.Strings;
-using PriteTra.Utils.Date;
-using PriteTra.DataAccessLayer;
-using VLN;
-using PriteTra.Common.Collections;
-using PriteTra.Common.MetaData;
-using PriteTra.Description;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Expression;
+using GEst.Common.Collections;
+using GEst.Description;
 using System.Runtime.Serialization;
 
 

@@ -1,5 +1,4 @@
 #if !BuildModel
-using VCLib.Model;
 #endif
 using System;
 using System.Runtime.Serialization;

@@ -6,9 +6,7 @@ using GEst.Common;
 using GEst.Common.Collections;
 using GEst.Common.Fields;
 using GEst.Expression;
-using GEst.Ranges;
 using GEst.Description;
-using GEst.Modules.SimpleReports;
 
 
 namespace EHR.Entities {

@@ -1,14 +1,12 @@
 using System;
 using System.Runtime.Serialization;
 
-using PriteTra.Common;
-using PriteTra.Common.Collections;
-using PriteTra.Common.Reports;
-using PriteTra.Common.Fields;
-using PriteTra.Common.Exceptions;
-using PriteTra.Expression;
+using GEst.Common;
+using GEst.Common.Collections;
+using GEst.Common.Fields;
+using GEst.Expression;
 
-using PriteTra.Description;
+using GEst.Description;
 
 namespace EHR.Entities {
     /// <summary>

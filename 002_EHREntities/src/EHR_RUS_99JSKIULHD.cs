@@ -4,12 +4,9 @@ using System.Runtime.Serialization;
 
 using GEst.Common;
 using GEst.Common.Fields;
-using GEst.Common.Logging;
 using GEst.Common.Collections;
 using GEst.Expression;
-using GEst.Expression.IO;
 using GEst.Description;
-using GEst.Validation;
 
 
 namespace EHR.Entities

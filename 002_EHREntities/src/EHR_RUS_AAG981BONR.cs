@@ -1,10 +1,10 @@
 using System;
 using System.Runtime.Serialization;
 
-using PriteTra.Common;
-using PriteTra.Expression;
-using PriteTra.Common.Collections;
-using PriteTra.Common.Fields;
+using GEst.Common;
+using GEst.Expression;
+using GEst.Common.Collections;
+using GEst.Common.Fields;
 
 namespace EHR.Entities
 {
@@ -20,7 +20,7 @@ namespace EHR.Entities
         /// </summary>
         public EHR_RUS_AAG981BONR() : base (_Entity) {}
         protected EHR_RUS_AAG981BONR(string DataName) : base (DataName) {}
-        protected EHR_RUS_AAG981BONR(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue) : base (od, apartment, pkValue) {}
+        protected EHR_RUS_AAG981BONR(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue) : base (od, apartment, pkValue) {}
         /// <summary>
         /// When deserializing an ISerializable object, the runtime looks for this constructor on
         /// the concrete type, so it has to stay even though nothing here calls it.
@@ -30,8 +30,8 @@ namespace EHR.Entities
         /// <summary>
         /// Both overrides build this class, which is what lets the casts in GetInstance succeed.
         /// </summary>
-        protected override PriteTra.Common.BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue){ return new EHR_RUS_AAG981BONR(od, apartment, pkValue); }
-        protected override PriteTra.Common.BaseObject KernelGetObject(){ return new EHR_RUS_AAG981BONR(DataName); }
+        protected override GEst.Common.BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue){ return new EHR_RUS_AAG981BONR(od, apartment, pkValue); }
+        protected override GEst.Common.BaseObject KernelGetObject(){ return new EHR_RUS_AAG981BONR(DataName); }
 
         #region Constants Table - Declare database objects of Data Object
 

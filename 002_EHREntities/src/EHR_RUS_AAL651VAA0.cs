@@ -1,10 +1,10 @@
 using System;
 using System.Runtime.Serialization;
 
-using PriteTra.Common;
-using PriteTra.Expression;
-using PriteTra.Common.Collections;
-using PriteTra.Common.Fields;
+using GEst.Common;
+using GEst.Expression;
+using GEst.Common.Collections;
+using GEst.Common.Fields;
 
 namespace EHR.Entities
 {
@@ -20,7 +20,7 @@ namespace EHR.Entities
         /// </summary>
         public EHR_RUS_AAL651VAA0() : base (_Entity) {}
         protected EHR_RUS_AAL651VAA0(string DataName) : base (DataName) {}
-        protected EHR_RUS_AAL651VAA0(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue) : base (od, apartment, pkValue) {}
+        protected EHR_RUS_AAL651VAA0(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue) : base (od, apartment, pkValue) {}
         /// <summary>
         /// The runtime needs this constructor on the concrete type when deserializing through
         /// ISerializable, so it has to stay.
@@ -31,8 +31,8 @@ namespace EHR.Entities
         /// These overrides return this class, so the casts in GetInstance hold for objects they
         /// build.
         /// </summary>
-        protected override PriteTra.Common.BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue){ return new EHR_RUS_AAL651VAA0(od, apartment, pkValue); }
-        protected override PriteTra.Common.BaseObject KernelGetObject(){ return new EHR_RUS_AAL651VAA0(DataName); }
+        protected override GEst.Common.BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue){ return new EHR_RUS_AAL651VAA0(od, apartment, pkValue); }
+        protected override GEst.Common.BaseObject KernelGetObject(){ return new EHR_RUS_AAL651VAA0(DataName); }
 
         #region Constants Table - Declare database objects of Data Object
 

@@ -1,10 +1,10 @@
 using System;
 using System.Runtime.Serialization;
 
-using PriteTra.Common;
-using PriteTra.Expression;
-using PriteTra.Common.Collections;
-using PriteTra.Common.Fields;
+using GEst.Common;
+using GEst.Expression;
+using GEst.Common.Collections;
+using GEst.Common.Fields;
 
 namespace EHR.Entities
 {
@@ -20,7 +20,7 @@ namespace EHR.Entities
         /// </summary>
         public EHR_RUS_AIGKAMVSOU() : base (_Entity) {}
         protected EHR_RUS_AIGKAMVSOU(string DataName) : base (DataName) {}
-        protected EHR_RUS_AIGKAMVSOU(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue) : base (od, apartment, pkValue) {}
+        protected EHR_RUS_AIGKAMVSOU(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue) : base (od, apartment, pkValue) {}
         /// <summary>
         /// The runtime looks up this constructor on the concrete type when deserializing an
         /// ISerializable object, so removing it breaks deserialization.
@@ -30,8 +30,8 @@ namespace EHR.Entities
         /// <summary>
         /// Building this class here is what lets GetInstance cast its result safely.
         /// </summary>
-        protected override PriteTra.Common.BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue){ return new EHR_RUS_AIGKAMVSOU(od, apartment, pkValue); }
-        protected override PriteTra.Common.BaseObject KernelGetObject(){ return new EHR_RUS_AIGKAMVSOU(DataName); }
+        protected override GEst.Common.BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue){ return new EHR_RUS_AIGKAMVSOU(od, apartment, pkValue); }
+        protected override GEst.Common.BaseObject KernelGetObject(){ return new EHR_RUS_AIGKAMVSOU(DataName); }
 
         #region Constants Table - Declare database objects of Data Object
 

@@ -1,10 +1,10 @@
 using System;
 using System.Runtime.Serialization;
 
-using PriteTra.Common;
-using PriteTra.Expression;
-using PriteTra.Common.Collections;
-using PriteTra.Common.Fields;
+using GEst.Common;
+using GEst.Expression;
+using GEst.Common.Collections;
+using GEst.Common.Fields;
 
 namespace EHR.Entities
 {
@@ -20,7 +20,7 @@ namespace EHR.Entities
         /// </summary>
         public EHR_RUS_AIVQ61H6KB() : base (_Entity) {}
         protected EHR_RUS_AIVQ61H6KB(string DataName) : base (DataName) {}
-        protected EHR_RUS_AIVQ61H6KB(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue) : base (od, apartment, pkValue) {}
+        protected EHR_RUS_AIVQ61H6KB(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue) : base (od, apartment, pkValue) {}
         /// <summary>
         /// Deserialization of an ISerializable object looks for this constructor on the concrete
         /// class, so keep it.
@@ -30,8 +30,8 @@ namespace EHR.Entities
         /// <summary>
         /// These return this class, so the casts in GetInstance succeed.
         /// </summary>
-        protected override PriteTra.Common.BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue){ return new EHR_RUS_AIVQ61H6KB(od, apartment, pkValue); }
-        protected override PriteTra.Common.BaseObject KernelGetObject(){ return new EHR_RUS_AIVQ61H6KB(DataName); }
+        protected override GEst.Common.BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue){ return new EHR_RUS_AIVQ61H6KB(od, apartment, pkValue); }
+        protected override GEst.Common.BaseObject KernelGetObject(){ return new EHR_RUS_AIVQ61H6KB(DataName); }
 
         #region Constants Table - Declare database objects of Data Object
 

@@ -1,10 +1,10 @@
 using System;
 using System.Runtime.Serialization;
 
-using PriteTra.Common;
-using PriteTra.Expression;
-using PriteTra.Common.Collections;
-using PriteTra.Common.Fields;
+using GEst.Common;
+using GEst.Expression;
+using GEst.Common.Collections;
+using GEst.Common.Fields;
 
 namespace EHR.Entities
 {
@@ -20,7 +20,7 @@ namespace EHR.Entities
         /// </summary>
         public EHR_RUS_AJC73FCBN6() : base (_Entity) {}
         protected EHR_RUS_AJC73FCBN6(string DataName) : base (DataName) {}
-        protected EHR_RUS_AJC73FCBN6(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue) : base (od, apartment, pkValue) {}
+        protected EHR_RUS_AJC73FCBN6(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue) : base (od, apartment, pkValue) {}
         /// <summary>
         /// When deserializing through ISerializable, the runtime needs this constructor on the
         /// concrete type, so it must remain.
@@ -30,8 +30,8 @@ namespace EHR.Entities
         /// <summary>
         /// These return this class. The GetInstance casts and the ParentID cast rely on that.
         /// </summary>
-        protected override PriteTra.Common.BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue){ return new EHR_RUS_AJC73FCBN6(od, apartment, pkValue); }
-        protected override PriteTra.Common.BaseObject KernelGetObject(){ return new EHR_RUS_AJC73FCBN6(DataName); }
+        protected override GEst.Common.BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue){ return new EHR_RUS_AJC73FCBN6(od, apartment, pkValue); }
+        protected override GEst.Common.BaseObject KernelGetObject(){ return new EHR_RUS_AJC73FCBN6(DataName); }
 
         #region Constants Table - Declare database objects of Data Object
 

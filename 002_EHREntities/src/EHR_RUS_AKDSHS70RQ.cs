@@ -1,10 +1,10 @@
 using System;
 using System.Runtime.Serialization;
 
-using PriteTra.Common;
-using PriteTra.Expression;
-using PriteTra.Common.Collections;
-using PriteTra.Common.Fields;
+using GEst.Common;
+using GEst.Expression;
+using GEst.Common.Collections;
+using GEst.Common.Fields;
 
 namespace EHR.Entities
 {
@@ -20,7 +20,7 @@ namespace EHR.Entities
         /// </summary>
         public EHR_RUS_AKDSHS70RQ() : base (_Entity) {}
         protected EHR_RUS_AKDSHS70RQ(string DataName) : base (DataName) {}
-        protected EHR_RUS_AKDSHS70RQ(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue) : base (od, apartment, pkValue) {}
+        protected EHR_RUS_AKDSHS70RQ(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue) : base (od, apartment, pkValue) {}
         /// <summary>
         /// The runtime looks for this constructor on the concrete type when deserializing an
         /// ISerializable object, so it has to stay.
@@ -30,8 +30,8 @@ namespace EHR.Entities
         /// <summary>
         /// Building this class here keeps the casts in GetInstance valid.
         /// </summary>
-        protected override PriteTra.Common.BaseObject KernelGetObject(PriteTra.Description.IObjectDescription od, Apartment apartment, object pkValue){ return new EHR_RUS_AKDSHS70RQ(od, apartment, pkValue); }
-        protected override PriteTra.Common.BaseObject KernelGetObject(){ return new EHR_RUS_AKDSHS70RQ(DataName); }
+        protected override GEst.Common.BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue){ return new EHR_RUS_AKDSHS70RQ(od, apartment, pkValue); }
+        protected override GEst.Common.BaseObject KernelGetObject(){ return new EHR_RUS_AKDSHS70RQ(DataName); }
 
         #region Constants Table - Declare database objects of Data Object
 

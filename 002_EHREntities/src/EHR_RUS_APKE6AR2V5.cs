@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using GEst.Common;
 using GEst.Common.Fields;
 using GEst.Common.Collections;
-using Expression = GEst.Expression.Expression;
 using StepString = GEst.Expression.StepString;
 
 namespace EHR.Entities

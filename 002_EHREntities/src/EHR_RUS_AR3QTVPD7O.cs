@@ -3,7 +3,6 @@ using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using GEst.Common;
 using GEst.Common.Fields;
-using Expression = GEst.Expression.Expression;
 using StepString = GEst.Expression.StepString;
 
 namespace EHR.Entities

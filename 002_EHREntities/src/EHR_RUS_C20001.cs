@@ -6,7 +6,6 @@ namespace EHR.Entities
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using GEst;
-using GEst.Data;
 using GEst.Description;
 using GEst.Expression;
 using GEst.Common;

@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 
-using VlsEntity;
 using GEst.Common;
-using GEst.Common.Connection;
 using GEst.Common.Collections;
 using GEst.Common.Fields;
-using GEst.Common.Manager;
 using GEst.Expression;
 using GEst.Description;
 

@@ -1,13 +1,8 @@
 using System;
 using GEst.Common;
 using GEst.Expression;
-using GEst.Collections;
-using GEst.Query;
-using GEst.Krnl;
-using GEst.Wrappers;
 using GEst.Description;
 using GEst.Common.Fields;
-using GEst.Expression.OperationManager;
 using Newtonsoft.Json;
 
 namespace EHR.Entities

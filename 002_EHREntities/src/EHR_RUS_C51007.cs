@@ -2,10 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using GEst.Common;
 using GEst.Common.Fields;
-using GEst.Common.Reports;
 using GEst.Description;
 using GEst.Expression;
-using GEst.Helpers;
 
 namespace EHR.Entities
 {

@@ -10,13 +10,9 @@ using Newtonsoft.Json.Linq;
 
 using GEst;
 using GEst.Common;
-using GEst.Common.Expressions;
 using GEst.Common.Fields;
 using GEst.Expression;
-using GEst.Common.Interfaces;
-using GEst.Common.Manipulation;
 using GEst.Description;
-using GEst.Common.Description;
 using GEst.Common.Collections;
 
 

@@ -1,15 +1,10 @@
 using System;
 using GEst.Common;
 using GEst.Description;
-using Vba = global::EHR.VbaStandartModule;
-using GEst.Rules;
 using GEst.Expression;
 using GEst.Common.Fields;
 using GEst.Common.Collections;
-using GEst.Interface;
-using VBD;
 using System.Runtime.Serialization;
-using GEst.Rules.Entity;
 using VCLib;
 #pragma warning disable 0219
 namespace EHR.Entities 

@@ -2,10 +2,8 @@ using System;
 using GEst;
 using GEst.Common;
 using GEst.Common.Fields;
-using GEst.Exceptions;
 using GEst.Expression;
 using Newtonsoft.Json;
-using GEst.Attributes;
 
 namespace EHR.Entities
 {
@@ -54,7 +52,7 @@ namespace EHR.Entities
     /// The keyed KernelGetObject uses this constructor to build an object tied to a description, an
     /// apartment and a primary key value.
     /// </summary>
-    protected EHR_RUS_DVL105(Description.IObjectDescription od, Apartment apartment, Object pkValue) : base(od, apartment, pkValue) { }
+    protected EHR_RUS_DVL105(GEst.Description.IObjectDescription od, Apartment apartment, Object pkValue) : base(od, apartment, pkValue) { }
     /// <summary>
     /// The parameterless KernelGetObject uses this constructor so the new object carries the same
     /// DataName as the current one.
@@ -72,7 +70,7 @@ namespace EHR.Entities
     /// <summary>
     /// Always returns this exact class, which the casts in GetInstance rely on.
     /// </summary>
-    protected override BaseObject KernelGetObject(Description.IObjectDescription od, Apartment apartment, object pkValue)
+    protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue)
     {
       return new EHR_RUS_DVL105(od, apartment, pkValue);
     }

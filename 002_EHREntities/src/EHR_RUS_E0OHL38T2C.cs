@@ -2,10 +2,8 @@ using System;
 using GEst;
 using GEst.Common;
 using GEst.Common.Fields;
-using GEst.Exceptions;
 using GEst.Expression;
 using Newtonsoft.Json;
-using GEst.Attributes;
 
 namespace EHR.Entities
 {
@@ -39,7 +37,7 @@ namespace EHR.Entities
     /// This constructor is used by the keyed KernelGetObject to bind the object to a description,
     /// an apartment and a key.
     /// </summary>
-    protected EHR_RUS_E0OHL38T2C(Description.IObjectDescription od, Apartment apartment, Object pkValue) : base(od, apartment, pkValue) { }
+    protected EHR_RUS_E0OHL38T2C(GEst.Description.IObjectDescription od, Apartment apartment, Object pkValue) : base(od, apartment, pkValue) { }
     protected EHR_RUS_E0OHL38T2C(System.String DataName) : base(DataName) { }
     #region Serialization Members
     /// <summary>
@@ -52,7 +50,7 @@ namespace EHR.Entities
     /// <summary>
     /// Returns this exact class so the casts in GetInstance hold.
     /// </summary>
-    protected override BaseObject KernelGetObject(Description.IObjectDescription od, Apartment apartment, object pkValue)
+    protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue)
     {
       return new EHR_RUS_E0OHL38T2C(od, apartment, pkValue);
     }

@@ -2,10 +2,8 @@ using System;
 using GEst;
 using GEst.Common;
 using GEst.Common.Fields;
-using GEst.Exceptions;
 using GEst.Expression;
 using Newtonsoft.Json;
-using GEst.Attributes;
 
 namespace EHR.Entities
 {
@@ -39,7 +37,7 @@ namespace EHR.Entities
     /// The keyed KernelGetObject uses this constructor to tie the object to a description, an
     /// apartment and a key value.
     /// </summary>
-    protected EHR_RUS_E1RHAHJLUC(Description.IObjectDescription od, Apartment apartment, Object pkValue) : base(od, apartment, pkValue) { }
+    protected EHR_RUS_E1RHAHJLUC(GEst.Description.IObjectDescription od, Apartment apartment, Object pkValue) : base(od, apartment, pkValue) { }
     protected EHR_RUS_E1RHAHJLUC(System.String DataName) : base(DataName) { }
     #region Serialization Members
     /// <summary>
@@ -53,7 +51,7 @@ namespace EHR.Entities
     /// <summary>
     /// Must keep returning this class, or the casts in GetInstance would fail.
     /// </summary>
-    protected override BaseObject KernelGetObject(Description.IObjectDescription od, Apartment apartment, object pkValue)
+    protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue)
     {
       return new EHR_RUS_E1RHAHJLUC(od, apartment, pkValue);
     }

@@ -2,10 +2,8 @@ using System;
 using GEst;
 using GEst.Common;
 using GEst.Common.Fields;
-using GEst.Exceptions;
 using GEst.Expression;
 using Newtonsoft.Json;
-using GEst.Attributes;
 
 namespace EHR.Entities
 {
@@ -39,7 +37,7 @@ namespace EHR.Entities
     /// The keyed KernelGetObject uses this constructor to bind the new object to a description, an
     /// apartment and a primary key value.
     /// </summary>
-    protected EHR_RUS_E41M7DRDQJ(Description.IObjectDescription od, Apartment apartment, Object pkValue) : base(od, apartment, pkValue) { }
+    protected EHR_RUS_E41M7DRDQJ(GEst.Description.IObjectDescription od, Apartment apartment, Object pkValue) : base(od, apartment, pkValue) { }
     protected EHR_RUS_E41M7DRDQJ(System.String DataName) : base(DataName) { }
     #region Serialization Members
     /// <summary>
@@ -52,7 +50,7 @@ namespace EHR.Entities
     /// <summary>
     /// Returns exactly this class, which the casts in GetInstance depend on.
     /// </summary>
-    protected override BaseObject KernelGetObject(Description.IObjectDescription od, Apartment apartment, object pkValue)
+    protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue)
     {
       return new EHR_RUS_E41M7DRDQJ(od, apartment, pkValue);
     }

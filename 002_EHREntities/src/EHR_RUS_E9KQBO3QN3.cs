@@ -2,10 +2,8 @@ using System;
 using GEst;
 using GEst.Common;
 using GEst.Common.Fields;
-using GEst.Exceptions;
 using GEst.Expression;
 using Newtonsoft.Json;
-using GEst.Attributes;
 
 namespace EHR.Entities
 {
@@ -51,7 +49,7 @@ namespace EHR.Entities
     /// The keyed KernelGetObject uses this constructor to tie the object to a description, an
     /// apartment and a key value.
     /// </summary>
-    protected EHR_RUS_E9KQBO3QN3(Description.IObjectDescription od, Apartment apartment, Object pkValue) : base(od, apartment, pkValue) { }
+    protected EHR_RUS_E9KQBO3QN3(GEst.Description.IObjectDescription od, Apartment apartment, Object pkValue) : base(od, apartment, pkValue) { }
     protected EHR_RUS_E9KQBO3QN3(System.String DataName) : base(DataName) { }
     #region Serialization Members
     /// <summary>
@@ -65,7 +63,7 @@ namespace EHR.Entities
     /// <summary>
     /// Always returns this exact class, which the GetInstance casts rely on.
     /// </summary>
-    protected override BaseObject KernelGetObject(Description.IObjectDescription od, Apartment apartment, object pkValue)
+    protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue)
     {
       return new EHR_RUS_E9KQBO3QN3(od, apartment, pkValue);
     }

@@ -2,10 +2,8 @@ using System;
 using GEst;
 using GEst.Common;
 using GEst.Common.Fields;
-using GEst.Exceptions;
 using GEst.Expression;
 using Newtonsoft.Json;
-using GEst.Attributes;
 
 namespace EHR.Entities
 {
@@ -37,7 +35,7 @@ namespace EHR.Entities
     /// The keyed KernelGetObject uses this constructor to bind the object to a description, an
     /// apartment and a primary key.
     /// </summary>
-    protected EHR_RUS_E9QTA1H4LJ(Description.IObjectDescription od, Apartment apartment, Object pkValue) : base(od, apartment, pkValue) { }
+    protected EHR_RUS_E9QTA1H4LJ(GEst.Description.IObjectDescription od, Apartment apartment, Object pkValue) : base(od, apartment, pkValue) { }
     protected EHR_RUS_E9QTA1H4LJ(System.String DataName) : base(DataName) { }
     #region Serialization Members
     /// <summary>
@@ -50,7 +48,7 @@ namespace EHR.Entities
     /// <summary>
     /// Must return this class so the casts in GetInstance succeed.
     /// </summary>
-    protected override BaseObject KernelGetObject(Description.IObjectDescription od, Apartment apartment, object pkValue)
+    protected override BaseObject KernelGetObject(GEst.Description.IObjectDescription od, Apartment apartment, object pkValue)
     {
       return new EHR_RUS_E9QTA1H4LJ(od, apartment, pkValue);
     }

@@ -5,7 +5,6 @@ using GEst.Common.Fields;
 using GEst.Description;
 using GEst.Expression;
 using VCLib.Entities;
-using VCLib.Entities.Validate;
 
 namespace EHR.Entities
 {

@@ -6,8 +6,6 @@ namespace EHR.Entities
 	using GEst.Description;
 	using System;
 	using System.Runtime.Serialization;
-	using VC.Common;
-	using VC.Entities;
 	using GEst.Expression;
 	using EHR.Entities;
 	

@@ -1,7 +1,6 @@
 using GEst.Common;
 using GEst.Common.Collections;
 using GEst.Common.Fields;
-using GEst.Utils;
 namespace EHR.Entities
 {
   /// <summary>Перечень противопоказаний и отказов</summary>

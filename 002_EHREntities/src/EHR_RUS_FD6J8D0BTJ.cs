@@ -4,7 +4,6 @@ using System;
 using GEst;
 using GEst.Common;
 using GEst.Common.Fields;
-using GEst.Common.Services;
 using GEst.Description;
 using GEst.Expression;
 using Newtonsoft.Json;

@@ -1,12 +1,11 @@
 using System;
 using System.Runtime.Serialization;
 
-using PriteTra.Description;
-using PriteTra.Description.Serialization;
-using PriteTra.Common;
-using PriteTra.Common.Fields;
-using PriteTra.Common.Collections;
-using PriteTra.Expression;
+using GEst.Description;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Common.Collections;
+using GEst.Expression;
 
 namespace EHR.Entities
 {

@@ -2,14 +2,12 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-using GEst.Constants;
 using GEst.Description;
 using GEst.Expression;
 using GEst.Common;
 using GEst.Common.Collections;
 using GEst.Common.Fields;
 
-using gestJSON;
 
 namespace EHR.Entities {
   [Serializable]

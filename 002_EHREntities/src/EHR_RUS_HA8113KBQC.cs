@@ -4,9 +4,6 @@ using System;
 using System.Runtime.Serialization;
 using GEst.Expression;
 using GEst.Common;
-using GEst.Common.Glossaries;
-using GEst.Common.Exceptions;
-using GEst.Common.Operators;
 using GEst.Common.Fields;
 using GEst.Description;
 

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using GEst.Common;
 using GEst.Common.Fields;
-using GEst.Common.Fields.Criterions;
 using GEst.Common.Collections;
-using GEst.Common.Parameters;
 using GEst.Description;
 using GEst.Expression;
 

@@ -8,12 +8,8 @@ using System.Web.UI;
 using GEst.Common;
 using GEst.Common.Collections;
 using GEst.Common.Fields;
-using GEst.Common.ObjectProviders;
-using GEst.Common.Exceptions;
-using GEst.Common.Fields.Description;
 using GEst.Expression;
 using GEst.Description;
-using VZTFLC=GEst.Common.Fields.Description.Config.Control;
 
 namespace EHR.Entities
 {

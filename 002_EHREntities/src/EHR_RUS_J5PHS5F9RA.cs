@@ -2,7 +2,6 @@ using System;
 using GEst.Common;
 using GEst.Common.Fields;
 using GEst.Description;
-using GEst.Creator;
 using System.Runtime.Serialization;
 using GEst.Expression;
 

@@ -3,12 +3,9 @@ using System.Runtime.Serialization;
 
 using GEst.Common;
 using GEst.Description;
-using GEst.Common.Utils;
 using GEst.Common.Collections;
 using GEst.Expression;
-using GEst.Data;
 using GEst.Common.Fields;
-using GEst.Data.Common;
 using EHR.Entities;
 
 

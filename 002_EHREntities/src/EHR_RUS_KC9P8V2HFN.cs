@@ -1,13 +1,10 @@
 using GEst.Common;
 using GEst.Common.Collections;
-using GEst.Common.Descriptions;
 using GEst.Common.Fields;
 using GEst.Description;
 using GEst.Expression;
 using System;
 using System.Runtime.Serialization;
-using GEst.Common.Parameters;
-using GEst.Common.Source;
 
 
 namespace EHR.Entities

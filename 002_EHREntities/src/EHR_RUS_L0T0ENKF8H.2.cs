@@ -9,7 +9,6 @@ namespace EHR.Entities
     /// <summary>
     /// Типы мест наступления смерти
     /// </summary>
-    [global::System.Serializable()]
     public partial class EHR_RUS_L0T0ENKF8H : EHRDataObject
     {
         /// <summary>

@@ -9,7 +9,6 @@ namespace EHR.Entities
     /// <summary>
     /// ВИМИС. Этапы выполнения программы вспомогательных репродуктивных технологий
     /// </summary>
-    [global::System.Serializable()]
     public partial class EHR_RUS_LAK2318687 : EHRDataObject
     {
         /// <summary>

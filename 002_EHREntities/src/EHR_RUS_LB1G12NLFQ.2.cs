@@ -9,7 +9,6 @@ namespace EHR.Entities
     /// <summary>
     /// ТМК. Статусы регистрации протокола консультации в РЭМД
     /// </summary>
-    [global::System.Serializable()]
     public partial class EHR_RUS_LB1G12NLFQ : EHRDataObject
     {
         /// <summary>

@@ -9,7 +9,6 @@ namespace EHR.Entities
     /// <summary>
     /// Международная классификация функционирования, ограничений жизнедеятельности и здоровья
     /// </summary>
-    [global::System.Serializable()]
     public partial class EHR_RUS_LBGV6F9S92 : EHRDataObject
     {
         /// <summary>

@@ -9,7 +9,6 @@ namespace EHR.Entities
     /// <summary>
     /// ФРМР/ФРМО. Представление технического справочника должностей
     /// </summary>
-    [global::System.Serializable()]
     public partial class EHR_RUS_LE9DN2D3AE : EHRDataObject
     {
         /// <summary>

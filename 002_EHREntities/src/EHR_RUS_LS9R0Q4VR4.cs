@@ -3,15 +3,8 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using GEst.Common;
 using GEst.Common.Fields;
-using GEst.Common.Data;
 using GEst.Expression;
 using GEst.Common.Collections;
-using GEst.Validation.RuleResult;
-using GEst.Validation.RuleResult.Helpers;
-using GEst.Validation.Helpers;
-using GEst.Validation;
-using GEst.Validation.AggregateRules;
-using GEst.Validation.FieldRules;
 
 namespace EHR.Entities
 {

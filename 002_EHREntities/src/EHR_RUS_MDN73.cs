@@ -1,12 +1,9 @@
 using System;
 using GEst.Common;
-using GEst.Common.Attributes;
 using GEst.Common.Fields;
 using GEst.Description;
 using GEst.Expression;
-using GEst.Expression.StepTypes;
 using System.Runtime.Serialization;
-using GEst.Service;
 
 
 namespace EHR.Entities

@@ -4,7 +4,6 @@ using GEst.Common;
 using GEst.Common.Fields;
 using System.Runtime.Serialization;
 using GEst.Description;
-using GEst.Common.FieldEvents;
 
 namespace EHR.Entities
 {

@@ -9,12 +9,9 @@ namespace EHR.Entities
     using System.Runtime.Serialization;
     using System.ComponentModel;
 
-    using GEst.Modeler.Attributes;
     using GEst.Common;
     using GEst.Description;
-    using GEst.Common.Exceptions;
     using GEst.Common.Fields;
-    using GEst.Common.Constants;
     using GEst.Expression;
 
     #endregion // Usings

@@ -2,18 +2,10 @@ using System;
 
 using GEst;
 using GEst.Common;
-using GEst.Common.Presenter;
-using GEst.Common.Presenter.Views;
 using GEst.Description;
-using GEst.Common.Presenter.Views.CommonDialogs;
-using GEst.Service;
-using GEst.Unit;
-using GEst.Metadata;
 
 using GEst.Common.Fields;
 using GEst.Expression;
-using GEst.Expression.Functions;
-using GEst.Common.Presenter.Presenters.Base;
 using GEst.Common.Collections;
 
 namespace EHR.Entities {

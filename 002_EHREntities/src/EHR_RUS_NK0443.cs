@@ -5,7 +5,6 @@ using VCLib.Expressions;
 using GEst.Common;
 using GEst.Description;
 using GEst.Expression;
-using GEst.Common.Properties;
 using GEst.Common.Fields;
 using GEst.Common.Collections;
 

@@ -1,13 +1,10 @@
 using System;
 
-using PriteTra.Exceptions;
-using PriteTra.Common;
-using PriteTra.Common.AccessHelper;
-using PriteTra.Common.DataBridge;
-using PriteTra.Common.Fields;
-using PriteTra.Common.Collections;
-using PriteTra.Description;
-using PriteTra.Expression;
+using GEst.Common;
+using GEst.Common.Fields;
+using GEst.Common.Collections;
+using GEst.Description;
+using GEst.Expression;
 using System.Runtime.Serialization;
 
 namespace EHR.Entities

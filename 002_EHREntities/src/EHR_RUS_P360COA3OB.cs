@@ -10,7 +10,6 @@ using GEst.Common;
 using GEst.Expression;
 using GEst.Common.Fields;
 using GEst.Common.Collections;
-using GEst.Common.Access;
 using System;
 
 

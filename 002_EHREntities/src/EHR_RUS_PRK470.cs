@@ -4,10 +4,8 @@ using System.Runtime.Serialization;
 using GEst.Common;
 using GEst.Common.Fields;
 using GEst.Common.Collections;
-using GEst.DataAccess;
 using GEst.Description;
 using GEst.Expression;
-using VersionControl;
 
 namespace EHR.Entities
 {

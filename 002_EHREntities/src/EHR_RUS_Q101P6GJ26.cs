@@ -3,11 +3,8 @@ using System.ComponentModel;
 using GEst.Expression;
 using GEst.Common.Fields;
 using GEst.Common.Collections;
-using GEst.Common.Localization;
 using GEst.Common;
-using GEst.Serialization;
 using GEst.Description;
-using GEst.Xml;
 
 namespace EHR.Entities
 {

@@ -4,10 +4,7 @@ using System.Runtime.Serialization;
 using GEst.Common;
 using GEst.Common.Collections;
 using GEst.Common.Fields;
-using GEst.Common.ORM;
-using GEst.Core;
 using GEst.Description;
-using GEst.Exceptions;
 using GEst.Expression;
 using Expressions = GEst.Expression;
 

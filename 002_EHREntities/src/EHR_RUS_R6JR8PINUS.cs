@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using VCLib.Entities;
-using VCLib.Collections;
 using GEst.Common;
 using GEst.Common.Collections;
 using GEst.Common.Fields;
-using GEst.Common.Search;
 using GEst.Description;
 using GEst.Expression;
 

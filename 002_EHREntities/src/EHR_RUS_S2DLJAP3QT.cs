@@ -5,11 +5,7 @@ using GEst;
 using GEst.Common;
 using GEst.Common.Fields;
 using GEst.Common.Collections;
-using GEst.Common.CallStack;
 using GEst.Expression;
-using GEst.Lists;
-using GEst.Interception;
-using GEst.Description.XMLProvider;
 
 namespace EHR.Entities
 {

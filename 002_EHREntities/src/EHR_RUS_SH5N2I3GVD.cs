@@ -2,12 +2,9 @@ using System;
 using GEst;
 using GEst.Expression;
 using GEst.Description;
-using GEst.Description.Collections;
-using GEst.Description.Fields;
 using GEst.Common;
 using GEst.Common.Fields;
 using GEst.Common.Collections;
-using GEst.Expression.DataEngine;
 
 
 

@@ -3,12 +3,10 @@ using System.Runtime.Serialization;
 using System.Windows.Forms;
 
 using GEst.Common;
-using GEst.Common.Query;
 using GEst.Description;
 using GEst.Expression;
 using GEst.Common.Fields;
 using GEst.Common.Collections;
-using GEst.Common.FilledListing;
 
 namespace EHR.Entities
 {

@@ -3,17 +3,13 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-using PriteTra.Description;
-using PriteTra.Common;
-using PriteTra.Common.Collections;
-using PriteTra.Common.PropertyChange;
-using PriteTra.Common.Fields;
-using PriteTra.Common.Agregates;
+using GEst.Description;
+using GEst.Common;
+using GEst.Common.Collections;
+using GEst.Common.Fields;
 
-using C1.Framework;
 
-using PriteTra.Expression;
-using PriteTra.Entity.Interface;
+using GEst.Expression;
 
 namespace EHR.Entities
 {

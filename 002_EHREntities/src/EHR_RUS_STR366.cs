@@ -6,7 +6,6 @@ using GEst.Common.Fields;
 using GEst.Common.Collections;
 using GEst.Description;
 using GEst.Expression;
-using GEst.Constants;
 
 
 namespace EHR.Entities

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using GEst.Common;
 using GEst.Description;
-using GEst.Structure;
 using GEst.Common.Fields;
 using GEst.Common.Collections;
 using GEst.Expression;

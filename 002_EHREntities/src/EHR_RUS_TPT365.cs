@@ -5,9 +5,7 @@ using GEst.Common;
 using GEst.Common.Collections;
 using GEst.Description;
 using GEst.Common.Fields;
-using GEst.Common.Exceptions;
 using GEst.Expression;
-using GEst.Common.Messages;
 
 namespace EHR.Entities
 {

@@ -4,9 +4,7 @@ using System.Runtime.Serialization;
 using GEst.Common;
 using GEst.Description;
 using GEst.Common.Fields;
-using GEst.Common.Exceptions;
 using GEst.Expression;
-using GEst.Common.Messages;
 
 namespace EHR.Entities
 {

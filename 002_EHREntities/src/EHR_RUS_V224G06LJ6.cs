@@ -4,12 +4,10 @@ namespace EHR.Entities
 	using System.Runtime.Serialization;
 
 	using GEst;
-	using GEst.Interfaces;
 	using GEst.Common;
 	using GEst.Common.Fields;
 	using GEst.Common.Collections;
 	using GEst.Expression;
-	using GEst.DbmService;
 	using GEst.Description;
 
     /// <summary>

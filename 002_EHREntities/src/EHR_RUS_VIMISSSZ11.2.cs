@@ -1,7 +1,6 @@
 using System;
 
 using GEst.Expression;
-using GEst.Expression.Steps;
 using GEst.Common;
 using GEst.Common.Fields;
 using GEst.Common.Collections;

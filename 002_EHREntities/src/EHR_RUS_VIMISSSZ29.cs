@@ -4,7 +4,6 @@ using GEst.Common;
 using GEst.Description;
 using GEst.Common.Fields;
 using GEst.Expression;
-using GEst.Data;
 
 namespace EHR.Entities
 {

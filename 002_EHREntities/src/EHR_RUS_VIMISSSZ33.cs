@@ -3,7 +3,6 @@ using GEst.Expression;
 using GEst.Description;
 using GEst.Common;
 using GEst.Common.Fields;
-using GEst.Common.Fields.Collection;
 
 namespace EHR.Entities
 {

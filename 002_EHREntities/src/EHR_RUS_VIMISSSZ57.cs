@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using GEst.Common;
-using GEst.Common.Exceptions;
-using GEst.Common.Integrity;
 using GEst.Description;
 using GEst.Common.Fields;
 using GEst.Expression;

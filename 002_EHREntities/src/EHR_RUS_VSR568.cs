@@ -5,8 +5,6 @@ using GEst.Description;
 using GEst.Common;
 using GEst.Expression;
 using GEst.Common.Fields;
-using GEst.Filter;
-using GEst.Common.Entities;
 
 
 namespace EHR.Entities

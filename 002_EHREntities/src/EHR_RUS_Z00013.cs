@@ -4,8 +4,6 @@ using Newtonsoft.Json;
 
 using GEst.Expression;
 using GEst.Common;
-using GEst.Common.Data;
-using GEst.Common.Events;
 using GEst.Common.Fields;
 using GEst.Description;
 

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using VCLib.Expressions;
 using VCLib.Common;
-using VCLib.Potoks;
 using GEst.Expression;
 using GEst.Description;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using VCLib.Common.Static;
 using GEst.Common;
 using System.Runtime.Serialization;
 

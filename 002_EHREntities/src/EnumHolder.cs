@@ -1,7 +1,5 @@
 using VCLib.Common;
 using GEst.Common;
-using GEst.Common.Entities;
-using GEst.Common.Application;
 using GEst.Common.Holders;
 using GEst.Common.Fields;
 

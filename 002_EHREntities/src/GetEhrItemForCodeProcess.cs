@@ -1,10 +1,5 @@
-using GEst.Common.Attributes;
-using GEst.Common.Entities;
-using GEst.Common.Logging;
-using GEst.Common.Serializator;
 using GEst.Entities;
 using VCLib.Common;
-using VCLib.Common.ProcessChain;
 using VCLib.Entities;
 
 namespace EHR.Entities

@@ -1,10 +1,7 @@
 using System;
 using GEst.Common;
-using VCLib.Entities.AccessManagement;
 using VCLib.Entities;
-using GEst.Common.Serializator;
 using GEst.Common.Holders;
-using GEst.Common.Attributes;
 using VCLib.Processes;
 
 namespace EHR.Entities

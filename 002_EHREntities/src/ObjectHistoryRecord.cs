@@ -1,10 +1,6 @@
 using System;
 using GEst.Common;
-using GEst.Common.Entities;
 using GEst.Entities;
-using GEst.Common.Tools;
-using GEst.Pool;
-using GEst.Common.Logging;
 
 namespace EHR.Entities
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using PriteTra.Common;
-using PriteTra.Common.BinarySerializables;
+using GEst.Common;
+using GEst.Common.BinarySerializables;
 
 namespace EHR.Entities
 {

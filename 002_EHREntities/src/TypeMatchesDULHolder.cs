@@ -1,12 +1,7 @@
 using GEst.Common;
-using GEst.Common.Application;
-using GEst.Common.Entities;
-using GEst.Common.Exceptions;
 using GEst.Common.Holders;
-using GEst.Common.Serializator;
 using GEst.Description;
 using GEst.Entities;
-using GEst.Pool;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

@@ -6,5 +6,7 @@ namespace Annotations
     public class AnnotationEntry : Core.ConfigNode
     {
         public string AnnotationText;
+        public override string GetName() => "AnnotationEntry";
+        public override System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document) => CreateElement(document);
     }
 }

@@ -6,5 +6,7 @@ namespace Bindings
     public class BindingEntry : Core.ConfigNode
     {
         public Metadata.SettingsBundle Settings;
+        public override string GetName() => "BindingEntry";
+        public override System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document) => CreateElement(document);
     }
 }

@@ -10,5 +10,7 @@ namespace Catalog
         public ArrayList Tags;
         public string Owner;
         public bool IsActive;
+        public override string GetName() => "CatalogItem";
+        public override System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document) => CreateElement(document);
     }
 }

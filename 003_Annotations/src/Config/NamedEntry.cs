@@ -6,5 +6,7 @@ namespace Config
     public class NamedEntry : Core.ConfigNode
     {
         public string Title;
+        public override string GetName() => "NamedEntry";
+        public override System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document) => CreateElement(document);
     }
 }

@@ -21,5 +21,7 @@ namespace Domain
         public ArrayList Options;
         private string cachedName;
         private string cachedKey;
+        public override string GetName() => "DomainModel";
+        public override System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document) => CreateElement(document);
     }
 }

@@ -6,5 +6,7 @@ namespace Lookups
     public class LookupEntry : Core.ConfigNode
     {
         public string LookupKey;
+        public override string GetName() => "LookupEntry";
+        public override System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document) => CreateElement(document);
     }
 }

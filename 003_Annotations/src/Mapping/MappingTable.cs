@@ -19,5 +19,7 @@ namespace Mapping
         public ArrayList Links;
         public ArrayList Filters;
         public StringDBSettings StorageSettings;
+        public override string GetName() => "MappingTable";
+        public override System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document) => CreateElement(document);
     }
 }

@@ -6,5 +6,7 @@ namespace Messaging
     public class MessageEnvelope : Core.ConfigNode
     {
         public string Payload;
+        public override string GetName() => "MessageEnvelope";
+        public override System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document) => CreateElement(document);
     }
 }

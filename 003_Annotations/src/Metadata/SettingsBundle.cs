@@ -14,5 +14,7 @@ namespace Metadata
         private bool isLoaded;
         public StringDBSettings DbSettings;
         private bool isDirty;
+        public override string GetName() => "SettingsBundle";
+        public override System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document) => CreateElement(document);
     }
 }

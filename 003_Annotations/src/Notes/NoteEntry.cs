@@ -6,5 +6,7 @@ namespace Notes
     public class NoteEntry : Core.ConfigNode
     {
         public string NoteBody;
+        public override string GetName() => "NoteEntry";
+        public override System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document) => CreateElement(document);
     }
 }

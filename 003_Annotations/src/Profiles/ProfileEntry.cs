@@ -9,5 +9,7 @@ namespace Profiles
     {
         public int Revision;
         public ArrayList Categories;
+        public override string GetName() => "ProfileEntry";
+        public override System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document) => CreateElement(document);
     }
 }

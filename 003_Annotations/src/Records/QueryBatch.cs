@@ -15,5 +15,7 @@ namespace Records
         public int Total;
         private bool loaded;
         public Domain.DomainModel Model;
+        public override string GetName() => "QueryBatch";
+        public override System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document) => CreateElement(document);
     }
 }

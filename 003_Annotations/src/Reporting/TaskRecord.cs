@@ -7,5 +7,7 @@ namespace Reporting
     {
         public int Priority;
         public string Status;
+        public override string GetName() => "TaskRecord";
+        public override System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document) => CreateElement(document);
     }
 }

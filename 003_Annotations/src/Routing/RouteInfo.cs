@@ -7,5 +7,7 @@ namespace Routing
     {
         public string Source;
         public string Target;
+        public override string GetName() => "RouteInfo";
+        public override System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document) => CreateElement(document);
     }
 }

@@ -13,5 +13,7 @@ namespace Scheduling
         public string Suffix;
         private bool widthSpecified;
         private bool heightSpecified;
+        public override string GetName() => "ScheduleSlot";
+        public override System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document) => CreateElement(document);
     }
 }

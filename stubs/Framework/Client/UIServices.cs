@@ -1,0 +1,73 @@
+// Stand-in for the host framework's window services: a form (a control) shown in a window of its own.
+using System.Windows.Forms;
+
+namespace GEst.Application.Client
+{
+    /// <summary>A form that the host shows in a window; Caption is the window's title.</summary>
+    public interface IWindow
+    {
+        string Caption { get; }
+    }
+
+    public static class UIServices
+    {
+        /// <summary>
+        /// Shows the form (a control) in a window owned by the main window. A modal window waits
+        /// and returns what CloseFormProcess.Run(form, result) gave (null when closed otherwise);
+        /// a modeless one returns null at once.
+        /// </summary>
+        public static object ShowForm(object form, IWindow owner, bool modal, object a, object b, object c, object d, object e)
+        {
+            Control control = (Control)form;
+            FormWindow window = new FormWindow(control);
+            GEst.UI.BaseForm baseForm = control as GEst.UI.BaseForm;
+            if (baseForm != null)
+            {
+                baseForm.Initialize();
+            }
+            IWin32Window ownerWindow = (owner as Control)?.FindForm() ?? VCLib.Client.UserInterface.MainForm.Form;
+            if (modal)
+            {
+                window.ShowInTaskbar = false;
+                window.ShowDialog(ownerWindow);
+                object result = window.Result;
+                window.Dispose();
+                return result;
+            }
+            Form ownerForm = ownerWindow as Form;
+            if (ownerForm != null && ownerForm.Visible)
+            {
+                window.Owner = ownerForm;
+            }
+            window.Show();
+            return null;
+        }
+
+        /// <summary>Closes the window that shows the form, handing the result to ShowForm.</summary>
+        public static void CloseForm(Control form, object result)
+        {
+            FormWindow window = form.FindForm() as FormWindow;
+            if (window != null)
+            {
+                window.Result = result;
+                window.Close();
+            }
+        }
+    }
+
+    /// <summary>Window around a form; its title follows the form's Caption.</summary>
+    internal class FormWindow : Form
+    {
+        public object Result;
+
+        public FormWindow(Control content)
+        {
+            IWindow titled = content as IWindow;
+            Text = titled != null ? titled.Caption : content.Text;
+            StartPosition = FormStartPosition.CenterParent;
+            ClientSize = new System.Drawing.Size(System.Math.Max(content.Width, 300), System.Math.Max(content.Height, 200));
+            content.Dock = DockStyle.Fill;
+            Controls.Add(content);
+        }
+    }
+}

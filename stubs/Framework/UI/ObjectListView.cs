@@ -1,0 +1,201 @@
+// Stand-in for the host framework's standard list window of an entity's records (Add, Open, object commands).
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using GEst.Application.Client;
+using GEst.Common;
+using GEst.Description;
+using GEst.Expression;
+using GEst.Processes.UI;
+
+namespace GEst.UI
+{
+    /// <summary>A window that lists records and can show them again.</summary>
+    public interface IObjectList
+    {
+        void RefreshList();
+    }
+
+    public class ObjectListView : BaseForm, IObjectList
+    {
+        private ListParams listParams;
+        protected readonly ListView List = new ListView();
+        protected readonly ToolStrip Tools = new ToolStrip();
+        private readonly ToolStripButton chooseButton = new ToolStripButton("Выбрать");
+
+        public ObjectListView()
+        {
+            Size = new System.Drawing.Size(700, 420);
+            List.View = View.Details;
+            List.FullRowSelect = true;
+            List.HideSelection = false;
+            List.Dock = DockStyle.Fill;
+            List.ItemActivate += (s, e) => Guard(() => { if (ChoosesObject) Choose(); else OpenSelected(); });
+            List.ContextMenuStrip = new ContextMenuStrip();
+            List.ContextMenuStrip.Opening += (s, e) => FillObjectCommands(List.ContextMenuStrip);
+            Tools.Items.Add(new ToolStripButton("Добавить", null, (s, e) => Guard(Add)));
+            Tools.Items.Add(new ToolStripButton("Открыть", null, (s, e) => Guard(OpenSelected)));
+            chooseButton.Click += (s, e) => Guard(Choose);
+            Tools.Items.Add(chooseButton);
+            Controls.Add(List);
+            Controls.Add(Tools);
+        }
+
+        public ObjectListView(ListParams listParams) : this()
+        {
+            ListParams = listParams;
+        }
+
+        /// <summary>Entity, title and filter of the list.</summary>
+        public ListParams ListParams
+        {
+            get { return listParams; }
+            set { listParams = value; }
+        }
+
+        public override string Caption
+        {
+            get { return listParams != null && !string.IsNullOrEmpty(listParams.Title) ? listParams.Title : Text; }
+        }
+
+        private bool IsModal
+        {
+            get { Form window = FindForm(); return window != null && window.Modal; }
+        }
+
+        /// <summary>Whether activating a row chooses it and closes the list (a modal list does).</summary>
+        protected virtual bool ChoosesObject
+        {
+            get { return IsModal; }
+        }
+
+        public override void Initialize()
+        {
+            base.Initialize();
+            chooseButton.Visible = ChoosesObject;
+            RefreshList();
+        }
+
+        public BaseObject SelectedObject
+        {
+            get { return List.SelectedItems.Count > 0 ? (BaseObject)List.SelectedItems[0].Tag : null; }
+        }
+
+        /// <summary>Reads the records again: one column per attribute, one row per record.</summary>
+        public void RefreshList()
+        {
+            List.BeginUpdate();
+            List.Items.Clear();
+            List.Columns.Clear();
+            IObjectDescription od = BaseObject.GetObjectDescription(listParams.TypeName);
+            List<string> attributes = AttributeNames(od);
+            foreach (string attribute in attributes)
+            {
+                List.Columns.Add(attribute, 120);
+            }
+            foreach (BaseObject bo in ReadRecords(listParams.TypeName, listParams.HiddenFilter))
+            {
+                ListViewItem item = new ListViewItem(ValueText(bo, attributes[0]));
+                for (int i = 1; i < attributes.Count; i++)
+                {
+                    item.SubItems.Add(ValueText(bo, attributes[i]));
+                }
+                item.Tag = bo;
+                List.Items.Add(item);
+            }
+            List.EndUpdate();
+        }
+
+        protected virtual void Add()
+        {
+            ListCreateProcess.Create(listParams.TypeName, IsModal, null, this, null).Run();
+        }
+
+        private void OpenSelected()
+        {
+            if (SelectedObject != null)
+            {
+                ObjectForms.Open(SelectedObject);
+                RefreshList();
+            }
+        }
+
+        private void Choose()
+        {
+            if (SelectedObject != null)
+            {
+                CloseFormProcess.Run(this, SelectedObject);
+            }
+        }
+
+        /// <summary>The commands that components offer for the selected object.</summary>
+        private void FillObjectCommands(ContextMenuStrip menu)
+        {
+            menu.Items.Clear();
+            menu.Items.Add("Открыть", null, (s, e) => Guard(OpenSelected));
+            BaseObject bo = SelectedObject;
+            if (bo == null)
+            {
+                return;
+            }
+            CommandCollection commands = new CommandCollection("");
+            bo.DefineCommands(commands, bo, "LIST", GEst.CommandsRequestType.List);
+            foreach (ICommandsProvider provider in Starter.ComponentsOf<ICommandsProvider>())
+            {
+                provider.DefineCommands(commands, bo, "LIST", GEst.CommandsRequestType.List);
+            }
+            foreach (Command command in commands.Commands)
+            {
+                Command chosen = command;
+                menu.Items.Add(command.Caption, null, (s, e) => Guard(() => { chosen.Execute(bo); RefreshList(); }));
+            }
+        }
+
+        private static void Guard(Action action)
+        {
+            try
+            {
+                action();
+            }
+            catch (Exception ex)
+            {
+                ExceptionHandler.Catch(ex);
+            }
+        }
+
+        /// <summary>The records of an entity that meet the filter.</summary>
+        public static QueryResult ReadRecords(string entityName, Lexem filter)
+        {
+            Query query = new Query(entityName);
+            query.Condition = filter;
+            return query.Run();
+        }
+
+        /// <summary>The names of the attributes shown in lists and forms (child lists left out).</summary>
+        public static List<string> AttributeNames(IObjectDescription od)
+        {
+            List<string> names = new List<string>();
+            foreach (IAttributeDescription ad in od.Attributes)
+            {
+                if (!ad.IsChildList)
+                {
+                    names.Add(ad.Name);
+                }
+            }
+            return names;
+        }
+
+        public static string ValueText(BaseObject bo, string attribute)
+        {
+            object value = bo.GetAttribute((Step)new StepString(attribute));
+            return value != null ? value.ToString() : "";
+        }
+
+        /// <summary>The entity's caption, or its name when it has none.</summary>
+        public static string EntityCaption(string entityName)
+        {
+            IObjectDescription od = BaseObject.GetObjectDescription(entityName);
+            return !string.IsNullOrEmpty(od.Caption) ? od.Caption : od.Name;
+        }
+    }
+}
