@@ -120,7 +120,6 @@ namespace EHR.AppServer
                 .Select(r => new JObject(r.Elements().Select(c => new JProperty(c.Name.LocalName, c.Value)))).ToList();
             var fromFile = new NsiVersion { Version = (string)xml.Attribute("version"), Date = (DateTime)xml.Attribute("date") };
             o[p] = Load(nsi, fromFile, records, entity, (string)xml.Attribute("name")).EhrRusRefBooksID.Value;
-            o["file"] = System.IO.Path.GetFullPath(file);
         }
 
         static string XmlValue(JValue value)
@@ -152,7 +151,6 @@ namespace EHR.AppServer
                 }
             }
             o[p] = loaded;
-            o["message"] = loaded.Count == 0 ? "Новых версий справочников нет" : "Загружены: " + string.Join(", ", loaded);
         }
 
         /// <summary>

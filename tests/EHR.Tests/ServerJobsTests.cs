@@ -77,7 +77,8 @@ namespace EHR.Tests
         }
 
         /// <summary>Runs the action while a timer answers the modal windows it opens: message boxes (text kept, Yes/OK),
-        /// the version dialog (answerVersion, answerMethod) and the save dialog (saveAs).</summary>
+        /// the version dialog (answerVersion, answerMethod), the replacement form (replacementSteps), a list (picks the
+        /// record with CodeEHR = pick) and the save dialog (saveAs); any other window is closed and noted.</summary>
         void Answering(Action action)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -119,13 +120,7 @@ namespace EHR.Tests
                 return;
             }
             var list = f.Controls.OfType<GEst.UI.ObjectListView>().FirstOrDefault();
-            if (list != null && pick == null)
-            {
-                messages.Add("list " + list.Caption);
-                GEst.Processes.UI.CloseFormProcess.Run(list, null);
-                return;
-            }
-            if (list != null)
+            if (list != null && pick != null)
             {
                 ListView rows = (ListView)typeof(GEst.UI.ObjectListView).GetField("List", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
                 foreach (ListViewItem item in rows.Items)
@@ -286,9 +281,12 @@ namespace EHR.Tests
         {
             EhrsForm form = OpenLoader();
             Select(Get<ListView>(form, "RefBooksListView"), "MKB308");
-            Answering(() => Call(form, "SaveAsXmlToolStripMenuItem_Click", form, EventArgs.Empty));
+            string current = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = dir;
+            try { Answering(() => Call(form, "SaveAsXmlToolStripMenuItem_Click", form, EventArgs.Empty)); }
+            finally { Environment.CurrentDirectory = current; }
 
-            string file = Path.GetFullPath(Path.Combine(System.Configuration.ConfigurationManager.AppSettings[AppServerStandIn.XmlFolderKey] ?? "nsi-xml", "MKB308_2.20.xml"));
+            string file = Path.Combine(dir, System.Configuration.ConfigurationManager.AppSettings[AppServerStandIn.XmlFolderKey] ?? "nsi-xml", "MKB308_2.20.xml");
             Assert.True(File.Exists(file));
             Assert.Contains("<MKB_CODE>U07.1</MKB_CODE>", File.ReadAllText(file));
             ListViewItem row = Row(form, "MKB308", "2.20");
@@ -450,7 +448,17 @@ namespace EHR.Tests
             Assert.Equal("9", moved.CodeEHR.Value);
             Assert.Equal(newId, moved.EhrRusRefBooks.PrimaryKey);
             Assert.Equal(Environment.UserName, element().BaseUsers.Identity.IdentityName.Value);
-            Assert.False(new Query(EHR_REPLACEMENT._Entity).Run().Cast<EHR_REPLACEMENT>().Single().DateApply.IsNull);
+            EHR_REPLACEMENT applied = new Query(EHR_REPLACEMENT._Entity).Run().Cast<EHR_REPLACEMENT>().Single();
+            Assert.False(applied.DateApply.IsNull);
+
+            string shown = null;
+            replacementSteps.Enqueue(r =>
+            {
+                shown = Get<Button>(r, "ApplyButton").Visible + " " + Get<ListView>(r, "NotFoundEhrs").Items[1].Text;
+                GEst.Processes.UI.CloseFormProcess.Run(r, null);
+            });
+            Answering(() => GEst.Processes.UI.ObjectForms.Open(applied));
+            Assert.Equal("False 9", shown);
         }
 
         // ---- J18: the public wrappers ----
@@ -604,6 +612,36 @@ namespace EHR.Tests
 
             Assert.Null(GetEhrForClientProcess.Run(NkOid, null, "3", "CodeEHR"));
             Assert.Same(first, GetEhrItemProcess.Run(NkOid, null, "3", "CodeEHR"));
+        }
+
+        [Fact]
+        public void J17_TypeMatchesDulHolder_AnswersFromMatchingRows()
+        {
+            EhrsForm form = OpenLoader();
+            Load(form, "NK0469", "1.4");
+            var passport = (ENUMS)BaseObject.GetInstance(ENUMS._Entity, true);
+            passport.Name.Value = "Паспорт РФ";
+            passport.EnumType.Value = "DocType";
+            KernelUpdateProcess.Create(passport).Run();
+            var dul = EHR_TYPE_MATCHING_DUL.GetInstance();
+            dul.DocType = passport;
+            dul.EhrRusNk0469 = (EHR_RUS_NK0469)Record("EHR.EHR_RUS_NK0469", Row(form, "NK0469").Tag, "14");
+            KernelUpdateProcess.Create(dul).Run();
+
+            var starter = new Starter();
+            starter.AddSchema(new SchemaClientStarter(starter));
+            starter.Start();
+            TypeMatchesDULHolder holder = Starter.ComponentsOf<TypeMatchesDULHolder>().Single();
+            var process = new Process("GetDocTypeEhr");
+            process.SetParameterValue("DocType", passport.EnumID.Value);
+            Assert.Equal("14", ((EHR_TYPE_MATCHING_DUL)process.Run()[process]).EhrRusNk0469.CodeEHR.Value);
+            Assert.Equal(passport.EnumID.Value, holder.GetDocTypeByEhrRusNk0469("14").EnumID.Value);
+
+            var unknown = new Process("GetDocTypeEhr");
+            unknown.SetParameterValue("DocType", passport.EnumID.Value + 1);
+            Assert.Equal("Для данного типа документа не найдено соответствие со справочниками", Assert.Throws<Exception>(() => unknown.Run()).Message);
+            unknown.SetParameterValue("WithoutException", true);
+            Assert.Null(unknown.Run()[unknown]);
         }
     }
 }

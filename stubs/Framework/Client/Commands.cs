@@ -6,7 +6,7 @@ using VCLib.Common;
 
 namespace GEst.Common
 {
-    public enum ProcessCommandPurpose { Analysis, Edit, Create, Delete }
+    public enum ProcessCommandPurpose { Analysis }
 
     /// <summary>A command shown in a menu; Execute runs it for an object (null for menu commands).</summary>
     public class Command

@@ -25,7 +25,7 @@ namespace GEst.Application.Client
             {
                 baseForm.Initialize();
             }
-            IWin32Window ownerWindow = (owner as Control)?.FindForm() ?? VCLib.Client.UserInterface.MainForm.Form;
+            IWin32Window ownerWindow = (owner as Control)?.FindForm() ?? Form.ActiveForm ?? VCLib.Client.UserInterface.MainForm.Form;
             if (modal)
             {
                 window.ShowInTaskbar = false;

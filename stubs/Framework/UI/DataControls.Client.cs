@@ -97,7 +97,7 @@ namespace GEst.UI
     }
 
     /// <summary>How a data form reads its object before it is shown.</summary>
-    public enum FetchMode { Default, None, All }
+    public enum FetchMode { Default }
 
     /// <summary>Component of a data form that keeps the user's presets of the form (the stand-in keeps none).</summary>
     public class PresetProvider : Component, ISupportInitialize

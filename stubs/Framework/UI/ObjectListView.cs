@@ -85,6 +85,7 @@ namespace GEst.UI
         public void RefreshList()
         {
             List.BeginUpdate();
+            List.MultiSelect = listParams.MultiSelect;
             List.Items.Clear();
             List.Columns.Clear();
             IObjectDescription od = BaseObject.GetObjectDescription(listParams.TypeName);
