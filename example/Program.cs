@@ -18,13 +18,12 @@ namespace EHR.Start
             SchemaClientStarter schema = new SchemaClientStarter(starter);
             // The application server runs in this process; AfterStart already asks it.
             EHR.AppServer.AppServerStandIn.Install();
-            schema.BeforeStart();
-            schema.Start();
-            schema.AfterStart();
+            // The starter runs BeforeStart, Start, the start of the components (holders) and AfterStart.
+            starter.AddSchema(schema);
+            starter.Start();
             ClientModulesProcessor.LoadModules(starter, MainForm.Form.Commands);
             Application.Run(MainForm.Form);
-            schema.BeforeStop();
-            schema.Stop();
+            starter.Stop();
         }
     }
 }

@@ -314,11 +314,11 @@ namespace EHR.Client
                         break;
                     }
                     // Sub-item 0 repeats the row text, so the text check above only lets the match
-                    // stop earlier. Sub-items are compared through ToString, not their Text.
+                    // stop earlier.
                     bool found = false;
-                    foreach (var item in UserRefBooksListView.Items[i].SubItems)
+                    foreach (ListViewItem.ListViewSubItem item in UserRefBooksListView.Items[i].SubItems)
                     {
-                        if (item.ToString().ToUpperInvariant()
+                        if (item.Text.ToUpperInvariant()
                             .Contains(SearchInBasetextBox.Text.Trim().ToUpperInvariant()))
                         {
                             matchingTitlesCount = i;
@@ -351,9 +351,9 @@ namespace EHR.Client
                         break;
                     }
                     bool found = false;
-                    foreach (var item in RefBooksListView.Items[i].SubItems)
+                    foreach (ListViewItem.ListViewSubItem item in RefBooksListView.Items[i].SubItems)
                     {
-                        if (item.ToString().ToUpperInvariant()
+                        if (item.Text.ToUpperInvariant()
                             .Contains(SearchInNsitextBox.Text.Trim().ToUpperInvariant()))
                         {
                             matchingTitlesCount = i;

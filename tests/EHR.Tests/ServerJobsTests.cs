@@ -229,12 +229,12 @@ namespace EHR.Tests
             Assert.Equal((string)output["message"], Get<TextBox>(form, "MessageTextBox").Text);
 
             TextBox search = Get<TextBox>(form, "SearchInNsitextBox");
-            search.Text = "органов государственной";
+            search.Text = "удостоверяющих личность";
             Call(form, "SearchInNsitextBox_KeyDown", search, new KeyEventArgs(Keys.Return));
-            Assert.Equal("KG386", registry.SelectedItems.Cast<ListViewItem>().Single().Text);
+            Assert.Equal("NK0469", registry.SelectedItems.Cast<ListViewItem>().Single().Text);
 
             Call(form, "UserRefBooksListView_KeyUp", registry, new KeyEventArgs(Keys.Control | Keys.C));
-            Assert.Equal("KG386;1.2.643.5.1.13.13.99.2.206;Ожидание;Регистр органов государственной власти и управления;" + Environment.NewLine, Clipboard.GetText());
+            Assert.Equal("NK0469;1.2.643.5.1.13.2.7.1.62;Ожидание;Классификатор документов, удостоверяющих личность гражданина Российской Федерации;" + Environment.NewLine, Clipboard.GetText());
         }
 
         [Fact]
@@ -313,7 +313,7 @@ namespace EHR.Tests
             Assert.NotEqual(System.Drawing.Color.Red, Row(form, "Q492DBN7IL").ForeColor);
 
             TextBox search = Get<TextBox>(form, "SearchInBasetextBox");
-            search.Text = "q492";
+            search.Text = "фркор";
             Call(form, "SearchInBasetextBox_KeyDown", search, new KeyEventArgs(Keys.Return));
             Assert.Equal("Q492DBN7IL", Get<ListView>(form, "UserRefBooksListView").SelectedItems.Cast<ListViewItem>().Single().Text);
 

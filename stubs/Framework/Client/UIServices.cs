@@ -26,6 +26,7 @@ namespace GEst.Application.Client
                 baseForm.Initialize();
             }
             IWin32Window ownerWindow = (owner as Control)?.FindForm() ?? Form.ActiveForm ?? VCLib.Client.UserInterface.MainForm.Form;
+            window.PlaceOver(ownerWindow);
             if (modal)
             {
                 window.ShowInTaskbar = false;
@@ -68,6 +69,18 @@ namespace GEst.Application.Client
             ClientSize = new System.Drawing.Size(System.Math.Max(content.Width, 300), System.Math.Max(content.Height, 200));
             content.Dock = DockStyle.Fill;
             Controls.Add(content);
+        }
+
+        /// <summary>Centres the window on its owner, kept on the screen (a window wider than its owner would leave it).</summary>
+        public void PlaceOver(IWin32Window owner)
+        {
+            Control ownerControl = owner as Control;
+            System.Drawing.Rectangle area = Screen.FromControl(ownerControl ?? this).WorkingArea;
+            System.Drawing.Rectangle over = ownerControl != null ? ownerControl.Bounds : area;
+            StartPosition = FormStartPosition.Manual;
+            Location = new System.Drawing.Point(
+                System.Math.Max(area.X, System.Math.Min(over.X + (over.Width - Width) / 2, area.Right - Width)),
+                System.Math.Max(area.Y, System.Math.Min(over.Y + (over.Height - Height) / 2, area.Bottom - Height)));
         }
     }
 }
