@@ -32,6 +32,8 @@ namespace VCLib.Client.UserInterface
             ClientSize = new System.Drawing.Size(900, 600);
             MainMenuStrip = menu;
             Controls.Add(menu);
+            // The host reports an error of a window's handler to the user and keeps running.
+            Application.ThreadException += (s, e) => ExceptionHandler.Catch(e.Exception);
         }
 
         protected override void OnLoad(EventArgs e)

@@ -69,6 +69,21 @@ namespace GEst.Application.Client
             ClientSize = new System.Drawing.Size(System.Math.Max(content.Width, 300), System.Math.Max(content.Height, 200));
             content.Dock = DockStyle.Fill;
             Controls.Add(content);
+            FitButtons(content);
+        }
+
+        /// <summary>Mono draws no text on a button lower than its text needs; such buttons get that height.</summary>
+        private static void FitButtons(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                Button button = child as Button;
+                if (button != null && button.Dock == DockStyle.None && !string.IsNullOrEmpty(button.Text) && button.Height < button.Font.Height + 10)
+                {
+                    button.Height = button.Font.Height + 10;
+                }
+                FitButtons(child);
+            }
         }
 
         /// <summary>Centres the window on its owner, kept on the screen (a window wider than its owner would leave it).</summary>

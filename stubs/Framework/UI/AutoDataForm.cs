@@ -79,8 +79,18 @@ namespace GEst.UI
                 Control editor;
                 if (ad.IsParent)
                 {
-                    VCLibLinkBox linkBox = new VCLibLinkBox { Entity = ((IParentAttributeDescription)ad).RelatedObjectDescription.Name, ForceReadOnly = ForceReadOnly };
+                    IObjectDescription related = ((IParentAttributeDescription)ad).RelatedObjectDescription;
+                    VCLibLinkBox linkBox = new VCLibLinkBox { Entity = related.Name, ForceReadOnly = ForceReadOnly };
                     linkBox.SetDataPath(new Path(new StepString(ad.Name)));
+                    // The typed text searches the related entity's first text attribute (e.g. an entity's name).
+                    foreach (IAttributeDescription text in related.Attributes)
+                    {
+                        if (text.FieldType == typeof(StringField) && !text.IsPrimaryKey)
+                        {
+                            linkBox.SetSearchPath(new Path(new StepString(text.Name)));
+                            break;
+                        }
+                    }
                     editor = linkBox;
                 }
                 else if (ad.FieldType == typeof(BoolField))
@@ -96,6 +106,9 @@ namespace GEst.UI
                 table.Controls.Add(editor);
                 editors[ad] = editor;
             }
+            // An empty last row takes the free height, so the last editor keeps its own height.
+            table.Controls.Add(new Label { AutoSize = true });
+            table.Controls.Add(new Label { AutoSize = true });
             saveButton.Visible = !ForceReadOnly;
         }
 

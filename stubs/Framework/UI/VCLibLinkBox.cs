@@ -37,6 +37,8 @@ namespace GEst.UI
         {
             Height = textBox.PreferredHeight;
             button.Text = "...";
+            // A small font keeps the text inside a button as low as the text box (else Mono draws none).
+            button.Font = new System.Drawing.Font(button.Font.FontFamily, 6f);
             button.Width = 24;
             button.Dock = DockStyle.Right;
             textBox.Dock = DockStyle.Fill;
