@@ -26,7 +26,6 @@ namespace EHR.AppServer
         public const string XmlFolderKey = "EHR.NsiXmlFolder";
 
         static readonly StepString EhrRusRefBooks = new StepString("EhrRusRefBooks");
-        static readonly StepString ParentID = new StepString("ParentID");
 
         /// <summary>Registers every handler with the framework's server registry.</summary>
         public static void Install()
@@ -101,9 +100,7 @@ namespace EHR.AppServer
         {
             NsiBook nsi = NsiService.Find(p.Object as string, p.GetParameterValue("OID") as string);
             NsiVersion version = nsi.FindVersion(p.GetParameterValue("version") as string) ?? nsi.Latest;
-            string entity = "EHR.EHR_RUS_" + nsi.Code;
-            if (!ObjectDescriptionHelper.CurrentSet.Contains(entity))
-                throw new InvalidOperationException("Справочник " + nsi.Code + " не описан в системе.");
+            string entity = DescribedEntity(nsi);
             string name = p.GetParameterValue("name") as string;
             string folder = ConfigurationManager.AppSettings[XmlFolderKey] ?? "nsi-xml";
             Directory.CreateDirectory(folder);
@@ -120,6 +117,15 @@ namespace EHR.AppServer
                 .Select(r => new JObject(r.Elements().Select(c => new JProperty(c.Name.LocalName, c.Value)))).ToList();
             var fromFile = new NsiVersion { Version = (string)xml.Attribute("version"), Date = (DateTime)xml.Attribute("date") };
             o[p] = Load(nsi, fromFile, records, entity, (string)xml.Attribute("name")).EhrRusRefBooksID.Value;
+        }
+
+        /// <summary>The entity "EHR.EHR_RUS_" + code of the book; an error when the system does not describe it.</summary>
+        static string DescribedEntity(NsiBook nsi)
+        {
+            string entity = "EHR.EHR_RUS_" + nsi.Code;
+            if (!ObjectDescriptionHelper.CurrentSet.Contains(entity))
+                throw new InvalidOperationException("Справочник " + nsi.Code + " не описан в системе.");
+            return entity;
         }
 
         static string XmlValue(JValue value)
@@ -141,9 +147,7 @@ namespace EHR.AppServer
                     using (var reader = new StreamReader(entry.Open(), Encoding.UTF8))
                         nsi = NsiService.Parse(reader.ReadToEnd());
                     NsiVersion version = nsi.Latest;
-                    string entity = "EHR.EHR_RUS_" + nsi.Code;
-                    if (!ObjectDescriptionHelper.CurrentSet.Contains(entity))
-                        throw new InvalidOperationException("Справочник " + nsi.Code + " не описан в системе.");
+                    string entity = DescribedEntity(nsi);
                     if (Books(nsi.Code).Any(b => b.CurrVersion.Value == version.Version))
                         continue;
                     Load(nsi, version, NsiService.GetRecords(version, "file"), entity, null);
@@ -229,7 +233,7 @@ namespace EHR.AppServer
 
         static QueryResult Rows(EHR_RUS_REF_BOOKS book)
         {
-            return new Query(book.Entities.EntName.Value, new Criterion(new Path(EhrRusRefBooks), new ConstOperand(book.PrimaryKey))).Run();
+            return new Query(book.Entities.EntName.Value, InBook(book)).Run();
         }
 
         /// <summary>Keys of the objects of an entity that some stored object (other than those <paramref name="skip"/> names) references.</summary>
@@ -344,10 +348,7 @@ namespace EHR.AppServer
             string type = fieldType == typeof(IntField) || fieldType == typeof(ChoiceField) ? "int"
                 : fieldType == typeof(BoolField) ? "bit"
                 : fieldType == typeof(DateTimeField) ? "datetime"
-                : fieldType == typeof(GuidField) ? "uniqueidentifier"
-                : fieldType == typeof(DecimalField) ? "decimal(18, 4)"
-                : fieldType == typeof(DoubleField) ? "float"
-                : fieldType == typeof(LongField) ? "bigint" : "nvarchar(max)";
+                : fieldType == typeof(GuidField) ? "uniqueidentifier" : "nvarchar(max)";
             string literal = value == null ? "NULL"
                 : value is bool ? ((bool)value ? "1" : "0")
                 : value is DateTime ? "'" + ((DateTime)value).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "'"

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using EHR.AppServer;
@@ -18,23 +17,15 @@ using Xunit;
 
 namespace EHR.Tests
 {
-    public class ClientTests : IDisposable
+    public class ClientTests : OwnStoreTests
     {
-        private readonly string storeFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ehr-client-" + Guid.NewGuid().ToString("N") + ".json");
-
-        public ClientTests()
-        {
-            DataStore.FilePath = storeFile;
-        }
-
-        public void Dispose()
+        public override void Dispose()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 form.Close();
             }
-            DataStore.FilePath = null;
-            File.Delete(storeFile);
+            base.Dispose();
         }
 
         // J1: the start registers the types, adds the modules, registers the tree control for the

@@ -21,23 +21,13 @@ namespace EHR.Tests
     /// Jobs J19–J21: the entity classes, the binary wrappers and message objects, and
     /// LocalConfiguration, as the schema registers them, over a store file of the test's own.
     /// </summary>
-    public class EntitiesTests : IDisposable
+    public class EntitiesTests : OwnStoreTests
     {
-        readonly string dir = Path.Combine(Path.GetTempPath(), "ehr-entities-tests-" + Guid.NewGuid().ToString("N"));
-
         public EntitiesTests()
         {
-            Directory.CreateDirectory(dir);
-            DataStore.FilePath = Path.Combine(dir, "store.json");
             var starter = new Starter();
             SchemaEntities.RegisterObjectTypes(starter);
             SchemaEntities.RegisterBinarySerializerTypes();
-        }
-
-        public void Dispose()
-        {
-            DataStore.FilePath = null;
-            try { Directory.Delete(dir, true); } catch (IOException) { }
         }
 
         static T Save<T>(T bo) where T : BaseObject

@@ -27,13 +27,12 @@ namespace EHR.Tests
     /// wrappers, run through the project's forms and client module against the application server
     /// stand-in, as the start program joins them. Modal windows are answered as a user would.
     /// </summary>
-    public class ServerJobsTests : IDisposable
+    public class ServerJobsTests : OwnStoreTests
     {
         const string DulEntity = "EHR.EHR_TYPE_MATCHING_DUL";
         const string DulAttribute = "EhrRusNk0469";
         const string NkOid = "1.2.643.5.1.13.2.7.1.62";
 
-        readonly string dir = Path.Combine(Path.GetTempPath(), "ehr-server-tests-" + Guid.NewGuid().ToString("N"));
         readonly List<string> messages = new List<string>();
         readonly List<Form> windows = new List<Form>();
         string answerVersion = "";
@@ -46,8 +45,6 @@ namespace EHR.Tests
 
         public ServerJobsTests()
         {
-            Directory.CreateDirectory(dir);
-            DataStore.FilePath = Path.Combine(dir, "store.json");
             var starter = new Starter();
             AppServerStandIn.Install();
             starter.AddSchema(new SchemaClientStarter(starter));
@@ -55,13 +52,12 @@ namespace EHR.Tests
             GEst.Client.ClientModules.ClientModulesProcessor.LoadModules(starter, MainForm.Form.Commands);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             foreach (Form window in windows) window.Dispose();
             LoadEHRClientModule.ParallelLoad.Enabled = false;
             MainForm.Form.DebugMode = false;
-            DataStore.FilePath = null;
-            try { Directory.Delete(dir, true); } catch (IOException) { }
+            base.Dispose();
         }
 
         // ---- driving the forms ----
@@ -327,8 +323,7 @@ namespace EHR.Tests
 
             Form window = form.FindForm();
             Assert.True(window.Visible);
-            var msg = new Message();
-            form.GetType().GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { msg, Keys.Escape });
+            Call(form, "ProcessCmdKey", new Message(), Keys.Escape);
             Assert.False(window.Visible);
         }
 

@@ -60,7 +60,7 @@ namespace GEst.Application.Client
 
         protected override void Execute(ProcessOutput output)
         {
-            output[this] = GEst.UI.ObjectListView.ReadRecords(((ListParams)Object).TypeName, ((ListParams)Object).HiddenFilter);
+            output[this] = new Query(((ListParams)Object).TypeName, ((ListParams)Object).HiddenFilter).Run();
         }
     }
 

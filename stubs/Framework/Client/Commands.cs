@@ -28,7 +28,6 @@ namespace GEst.Common
         public const string openFormName = "OpenForm";
 
         public string ProcessName;
-        public ProcessCommandPurpose Purpose;
         internal System.Func<BaseObject, Process> ProcessFactory;
 
         /// <summary>Whether the command is run for the object it is offered with.</summary>
@@ -40,7 +39,6 @@ namespace GEst.Common
             : base(processName, caption)
         {
             ProcessName = processName;
-            Purpose = purpose;
         }
 
         public ProcessCommand(string caption, string processName) : this(caption, processName, ProcessCommandPurpose.Analysis)

@@ -31,6 +31,13 @@ namespace GEst.Common
             Trace.WriteLine(ex.ToString());
             MessageBox.Show(ex.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
+
+        /// <summary>Runs the action of a stand-in window's event; an error goes to Catch.</summary>
+        internal static void Guard(Action action)
+        {
+            try { action(); }
+            catch (Exception ex) { Catch(ex); }
+        }
     }
 
     /// <summary>Switches read from the configuration (system.diagnostics/switches).</summary>

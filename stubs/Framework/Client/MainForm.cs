@@ -67,14 +67,7 @@ namespace VCLib.Client.UserInterface
         /// <summary>Runs the command's process; errors go to the exception handler.</summary>
         public static void RunCommand(Command command)
         {
-            try
-            {
-                command.Execute(null);
-            }
-            catch (Exception ex)
-            {
-                ExceptionHandler.Catch(ex);
-            }
+            ExceptionHandler.Guard(() => command.Execute(null));
         }
     }
 }

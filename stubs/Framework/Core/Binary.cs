@@ -35,7 +35,6 @@ namespace GEst.Common.BinarySerializables
         {
             lock (byKey) { byKey[key] = wrapper; keys[typeof(T)] = key; }
         }
-        public static bool IsRegistered(Type type) { lock (byKey) return keys.ContainsKey(type); }
 
         /// <summary>Writes the type's key and the value.</summary>
         public static void Pack(BinaryWriter writer, object value)

@@ -28,11 +28,9 @@ namespace VCLib.Entities
     {
         public const string _Entity = "VCLib.ENTITIES";
         public static readonly StepString siaEntityID = new StepString("EntityID"), siaEntName = new StepString("EntName"),
-            siaPrimaryKeyName = new StepString("PrimaryKeyName"), siaCaption = new StepString("Caption"), sipSchema = new StepString("Schema");
+            siaPrimaryKeyName = new StepString("PrimaryKeyName"), sipSchema = new StepString("Schema");
         public ENTITIES() : base(_Entity) { }
-        protected ENTITIES(string DataName) : base(DataName) { }
         protected ENTITIES(IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
-        protected ENTITIES(SerializationInfo info, StreamingContext context) : base(info, context) { }
         public IntField EntityID { get { return F<IntField>("EntityID"); } }
         public StringField EntName { get { return F<StringField>("EntName"); } }
         public StringField PrimaryKeyName { get { return F<StringField>("PrimaryKeyName"); } }
@@ -47,13 +45,11 @@ namespace VCLib.Entities
     public class ENTITIES_ATTRIBUTES : VCLibDataObject
     {
         public const string _Entity = "VCLib.ENTITIES_ATTRIBUTES";
-        public static readonly StepString siaEntitiesAttributesID = new StepString("EntitiesAttributesID"), sipEntityID = new StepString("EntityID"),
-            siaName = new StepString("Name"), siaCaption = new StepString("Caption"), siaSystemType = new StepString("SystemType"),
+        public static readonly StepString sipEntityID = new StepString("EntityID"),
+            siaName = new StepString("Name"), siaSystemType = new StepString("SystemType"),
             sichAttributeType = new StepString("AttributeType"), sichMappingType = new StepString("MappingType");
         public ENTITIES_ATTRIBUTES() : base(_Entity) { }
-        protected ENTITIES_ATTRIBUTES(string DataName) : base(DataName) { }
         protected ENTITIES_ATTRIBUTES(IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
-        protected ENTITIES_ATTRIBUTES(SerializationInfo info, StreamingContext context) : base(info, context) { }
         public IntField EntitiesAttributesID { get { return F<IntField>("EntitiesAttributesID"); } }
         public ENTITIES EntityID { get { return (ENTITIES)Fields["EntityID"].Value; } set { Fields["EntityID"].Value = value; } }
         public StringField Name { get { return F<StringField>("Name"); } }
@@ -68,11 +64,9 @@ namespace VCLib.Entities
     public class SCHEMA : VCLibDataObject
     {
         public const string _Entity = "VCLib.SCHEMA";
-        public static readonly StepString siaSchemaID = new StepString("SchemaID"), siaSchemaName = new StepString("SchemaName");
+        public static readonly StepString siaSchemaName = new StepString("SchemaName");
         public SCHEMA() : base(_Entity) { }
-        protected SCHEMA(string DataName) : base(DataName) { }
         protected SCHEMA(IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
-        protected SCHEMA(SerializationInfo info, StreamingContext context) : base(info, context) { }
         public IntField SchemaID { get { return F<IntField>("SchemaID"); } }
         public StringField SchemaName { get { return F<StringField>("SchemaName"); } }
     }
@@ -81,11 +75,9 @@ namespace VCLib.Entities
     public class IDENTITY : VCLibDataObject
     {
         public const string _Entity = "VCLib.IDENTITY";
-        public static readonly StepString siaIdentityID = new StepString("IdentityID"), siaIdentityName = new StepString("IdentityName");
+        public static readonly StepString siaIdentityName = new StepString("IdentityName");
         public IDENTITY() : base(_Entity) { }
-        protected IDENTITY(string DataName) : base(DataName) { }
         protected IDENTITY(IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
-        protected IDENTITY(SerializationInfo info, StreamingContext context) : base(info, context) { }
         public IntField IdentityID { get { return F<IntField>("IdentityID"); } }
         public StringField IdentityName { get { return F<StringField>("IdentityName"); } }
     }
@@ -94,11 +86,9 @@ namespace VCLib.Entities
     public class BASE_USERS : VCLibDataObject
     {
         public const string _Entity = "VCLib.BASE_USERS";
-        public static readonly StepString siaBaseUsersID = new StepString("BaseUsersID"), sipIdentity = new StepString("Identity");
+        public static readonly StepString sipIdentity = new StepString("Identity");
         public BASE_USERS() : base(_Entity) { }
-        protected BASE_USERS(string DataName) : base(DataName) { }
         protected BASE_USERS(IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
-        protected BASE_USERS(SerializationInfo info, StreamingContext context) : base(info, context) { }
         public IntField BaseUsersID { get { return F<IntField>("BaseUsersID"); } }
         public IDENTITY Identity { get { return (IDENTITY)Fields["Identity"].Value; } set { Fields["Identity"].Value = value; } }
 
@@ -125,11 +115,9 @@ namespace VCLib.Entities
     public class ENUMS : VCLibDataObject
     {
         public const string _Entity = "VCLib.ENUMS";
-        public static readonly StepString siaEnumID = new StepString("EnumID"), siaName = new StepString("Name"), siaEnumType = new StepString("EnumType");
+        public static readonly StepString siaEnumID = new StepString("EnumID");
         public ENUMS() : base(_Entity) { }
-        protected ENUMS(string DataName) : base(DataName) { }
         protected ENUMS(IObjectDescription od, Apartment apartment, object pkValue) : base(od, apartment, pkValue) { }
-        protected ENUMS(SerializationInfo info, StreamingContext context) : base(info, context) { }
         public IntField EnumID { get { return F<IntField>("EnumID"); } }
         public StringField Name { get { return F<StringField>("Name"); } }
         public StringField EnumType { get { return F<StringField>("EnumType"); } }

@@ -53,15 +53,12 @@ namespace GEst.Common.Fields
     }
 
     [Serializable] public class IntField : Field<int> { }
-    [Serializable] public class LongField : Field<long> { }
     [Serializable] public class ChoiceField : Field<int> { }
     [Serializable] public class ByteField : Field<byte> { }
     [Serializable] public class StringField : Field<string> { }
     [Serializable] public class BoolField : Field<bool> { }
     [Serializable] public class DateTimeField : Field<DateTime> { }
     [Serializable] public class GuidField : Field<Guid> { }
-    [Serializable] public class DecimalField : Field<decimal> { }
-    [Serializable] public class DoubleField : Field<double> { }
 
     /// <summary>A reference to another object: stores the key, gives the object (read from the owner's apartment or the store).</summary>
     [Serializable]

@@ -8,7 +8,7 @@ using VCLib.Entities;
 
 namespace VCLib.Common
 {
-    public enum RefreshMode { None, OnStart, BySchedule }
+    public enum RefreshMode { BySchedule }
 
     /// <summary>A component holding data in innerHashtable.</summary>
     public abstract class CachedDataHolder<TKey, TValue> : SchemaComponent
@@ -38,7 +38,7 @@ namespace VCLib.Common
     /// <summary>Holds the ENUMS rows by EnumID.</summary>
     public class BaseEnumHolder : BaseObjectHolder<int, ENUMS>
     {
-        public BaseEnumHolder() { storedEntity = ENUMS._Entity; refreshMode = RefreshMode.OnStart; }
+        public BaseEnumHolder() { storedEntity = ENUMS._Entity; }
         protected override int GetHashKey(ENUMS bo) { return bo.EnumID.Value; }
     }
 }

@@ -82,7 +82,6 @@ namespace VCLib.Common
         public object this[string name] { get { return Get(name); } set { values[name] = value; } }
         object Get(object key) { object v; return values.TryGetValue(key, out v) ? v : null; }
         public bool Contains(Process process) { return values.ContainsKey(process); }
-        public bool Contains(string name) { return values.ContainsKey(name); }
         internal void Merge(ProcessOutput other) { foreach (var kv in other.values) values[kv.Key] = kv.Value; }
     }
 
@@ -129,7 +128,7 @@ namespace VCLib.Common
 
 namespace VCLib.Common.Logging
 {
-    public enum LogLevel { Debug, Info, Warning, Error }
+    public enum LogLevel { Error }
 }
 
 namespace GEst.Server
@@ -146,7 +145,6 @@ namespace GEst.Server
             Register(VCLib.Processes.ServerConfigurationProcess.Name, VCLib.Processes.ServerConfigurationProcess.Handle);
         }
         public static void Register(string processName, Action<Process, ProcessOutput> handler) { lock (handlers) handlers[processName] = handler; }
-        public static bool IsRegistered(string processName) { lock (handlers) return handlers.ContainsKey(processName); }
         public static bool TryGet(string processName, out Action<Process, ProcessOutput> handler) { lock (handlers) return handlers.TryGetValue(processName, out handler); }
     }
 }

@@ -50,7 +50,6 @@ namespace GEst.Common
         public IEnumerable<KeyValuePair<ComponentKey, object>> Components { get { lock (components) return components.ToList(); } }
         /// <summary>The current starter's components of type T.</summary>
         public static IEnumerable<T> ComponentsOf<T>() { return current == null ? Enumerable.Empty<T>() : current.Components.Select(c => c.Value).OfType<T>(); }
-        public IEnumerable<SchemaStarter> Schemas { get { return schemas; } }
 
         public void RegisterObjectType(string name, Type type) { ObjectRegistry.Register(name, type); }
 

@@ -28,11 +28,7 @@ namespace GEst.UI
             table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             saveButton.Text = "Сохранить";
             saveButton.Dock = DockStyle.Bottom;
-            saveButton.Click += (s, e) =>
-            {
-                try { Save(); }
-                catch (Exception ex) { ExceptionHandler.Catch(ex); }
-            };
+            saveButton.Click += (s, e) => ExceptionHandler.Guard(Save);
             Controls.Add(table);
             Controls.Add(saveButton);
         }

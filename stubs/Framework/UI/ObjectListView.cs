@@ -18,7 +18,6 @@ namespace GEst.UI
 
     public class ObjectListView : BaseForm, IObjectList
     {
-        private ListParams listParams;
         protected readonly ListView List = new ListView();
         protected readonly ToolStrip Tools = new ToolStrip();
         private readonly ToolStripButton chooseButton = new ToolStripButton("Выбрать");
@@ -30,12 +29,12 @@ namespace GEst.UI
             List.FullRowSelect = true;
             List.HideSelection = false;
             List.Dock = DockStyle.Fill;
-            List.ItemActivate += (s, e) => Guard(() => { if (ChoosesObject) Choose(); else OpenSelected(); });
+            List.ItemActivate += (s, e) => ExceptionHandler.Guard(() => { if (ChoosesObject) Choose(); else OpenSelected(); });
             List.ContextMenuStrip = new ContextMenuStrip();
             List.ContextMenuStrip.Opening += (s, e) => FillObjectCommands(List.ContextMenuStrip);
-            Tools.Items.Add(new ToolStripButton("Добавить", null, (s, e) => Guard(Add)));
-            Tools.Items.Add(new ToolStripButton("Открыть", null, (s, e) => Guard(OpenSelected)));
-            chooseButton.Click += (s, e) => Guard(Choose);
+            Tools.Items.Add(new ToolStripButton("Добавить", null, (s, e) => ExceptionHandler.Guard(Add)));
+            Tools.Items.Add(new ToolStripButton("Открыть", null, (s, e) => ExceptionHandler.Guard(OpenSelected)));
+            chooseButton.Click += (s, e) => ExceptionHandler.Guard(Choose);
             Tools.Items.Add(chooseButton);
             Controls.Add(List);
             Controls.Add(Tools);
@@ -47,15 +46,11 @@ namespace GEst.UI
         }
 
         /// <summary>Entity, title and filter of the list.</summary>
-        public ListParams ListParams
-        {
-            get { return listParams; }
-            set { listParams = value; }
-        }
+        public ListParams ListParams { get; set; }
 
         public override string Caption
         {
-            get { return listParams != null && !string.IsNullOrEmpty(listParams.Title) ? listParams.Title : Text; }
+            get { return ListParams != null && !string.IsNullOrEmpty(ListParams.Title) ? ListParams.Title : Text; }
         }
 
         private bool IsModal
@@ -85,16 +80,16 @@ namespace GEst.UI
         public void RefreshList()
         {
             List.BeginUpdate();
-            List.MultiSelect = listParams.MultiSelect;
+            List.MultiSelect = ListParams.MultiSelect;
             List.Items.Clear();
             List.Columns.Clear();
-            IObjectDescription od = BaseObject.GetObjectDescription(listParams.TypeName);
+            IObjectDescription od = BaseObject.GetObjectDescription(ListParams.TypeName);
             List<string> attributes = AttributeNames(od);
             foreach (string attribute in attributes)
             {
                 List.Columns.Add(attribute, 120);
             }
-            foreach (BaseObject bo in ReadRecords(listParams.TypeName, listParams.HiddenFilter))
+            foreach (BaseObject bo in new Query(ListParams.TypeName, ListParams.HiddenFilter).Run())
             {
                 ListViewItem item = new ListViewItem(ValueText(bo, attributes[0]));
                 for (int i = 1; i < attributes.Count; i++)
@@ -109,7 +104,7 @@ namespace GEst.UI
 
         protected virtual void Add()
         {
-            ListCreateProcess.Create(listParams.TypeName, IsModal, null, this, null).Run();
+            ListCreateProcess.Create(ListParams.TypeName, IsModal, null, this, null).Run();
         }
 
         private void OpenSelected()
@@ -133,7 +128,7 @@ namespace GEst.UI
         private void FillObjectCommands(ContextMenuStrip menu)
         {
             menu.Items.Clear();
-            menu.Items.Add("Открыть", null, (s, e) => Guard(OpenSelected));
+            menu.Items.Add("Открыть", null, (s, e) => ExceptionHandler.Guard(OpenSelected));
             BaseObject bo = SelectedObject;
             if (bo == null)
             {
@@ -148,28 +143,8 @@ namespace GEst.UI
             foreach (Command command in commands.Commands)
             {
                 Command chosen = command;
-                menu.Items.Add(command.Caption, null, (s, e) => Guard(() => { chosen.Execute(bo); RefreshList(); }));
+                menu.Items.Add(command.Caption, null, (s, e) => ExceptionHandler.Guard(() => { chosen.Execute(bo); RefreshList(); }));
             }
-        }
-
-        private static void Guard(Action action)
-        {
-            try
-            {
-                action();
-            }
-            catch (Exception ex)
-            {
-                ExceptionHandler.Catch(ex);
-            }
-        }
-
-        /// <summary>The records of an entity that meet the filter.</summary>
-        public static QueryResult ReadRecords(string entityName, Lexem filter)
-        {
-            Query query = new Query(entityName);
-            query.Condition = filter;
-            return query.Run();
         }
 
         /// <summary>The names of the attributes shown in lists and forms (child lists left out).</summary>

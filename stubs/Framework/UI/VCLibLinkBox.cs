@@ -1,5 +1,4 @@
 // Stand-in for the host framework's link box: a text box with a search button that picks an object of an entity.
-using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using GEst.Common;
@@ -67,10 +66,10 @@ namespace GEst.UI
                 if (e.KeyCode == Keys.Enter)
                 {
                     e.SuppressKeyPress = true;
-                    Guard(SearchObject);
+                    ExceptionHandler.Guard(SearchObject);
                 }
             };
-            button.Click += (s, e) => Guard(SearchObject);
+            button.Click += (s, e) => ExceptionHandler.Guard(SearchObject);
         }
 
         public string Entity { get; set; }
@@ -236,18 +235,6 @@ namespace GEst.UI
             GetControlAccess(ForceReadOnly, out buttonEnabled, out textBoxReadOnly);
             button.Enabled = buttonEnabled;
             textBox.ReadOnly = textBoxReadOnly;
-        }
-
-        private static void Guard(Action action)
-        {
-            try
-            {
-                action();
-            }
-            catch (Exception ex)
-            {
-                ExceptionHandler.Catch(ex);
-            }
         }
     }
 

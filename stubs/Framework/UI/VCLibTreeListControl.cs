@@ -162,14 +162,7 @@ namespace GEst.UI
 
         private void Run(string commandName)
         {
-            try
-            {
-                ExecCommand(new Command(commandName, commandName));
-            }
-            catch (Exception ex)
-            {
-                ExceptionHandler.Catch(ex);
-            }
+            ExceptionHandler.Guard(() => ExecCommand(new Command(commandName, commandName)));
         }
 
         /// <summary>Reads all records of the book and shows the roots (and, unless on demand, all nodes).</summary>
@@ -177,7 +170,7 @@ namespace GEst.UI
         {
             childrenByParent.Clear();
             List<BaseObject> records = new List<BaseObject>();
-            foreach (BaseObject bo in ObjectListView.ReadRecords(LeafEntityName, ListParams != null ? ListParams.HiddenFilter : null))
+            foreach (BaseObject bo in new Query(LeafEntityName, ListParams != null ? ListParams.HiddenFilter : null).Run())
             {
                 records.Add(bo);
             }
@@ -311,7 +304,7 @@ namespace GEst.UI
             BaseObject bo = (BaseObject)ObjectList.SelectedItems[0].Tag;
             RunProcessesEventArgs args = new RunProcessesEventArgs();
             ObjectList.OnRunProcesses(args);
-            try
+            ExceptionHandler.Guard(() =>
             {
                 if (InModalState)
                 {
@@ -321,11 +314,7 @@ namespace GEst.UI
                 {
                     ObjectForms.Open(bo);
                 }
-            }
-            catch (Exception ex)
-            {
-                ExceptionHandler.Catch(ex);
-            }
+            });
         }
     }
 }

@@ -13,10 +13,6 @@ namespace EHR.Entities.MessageObjects
         public string Code;
         public int? CDADocumentType;
 
-        public RequestedEhrDictionary()
-        {
-        }
-
         public RequestedEhrDictionary(string code, int? cdaDocumentType = null)
         {
             Code = code;
