@@ -14,7 +14,8 @@ namespace GEst.Common
     [Serializable]
     public class BaseObject : ISerializable
     {
-        public const string OpenFormCommandName = "Открыть";
+        /// <summary>Caption of the command that opens an object's form (its properties).</summary>
+        public const string OpenFormCommandName = "Свойства";
         [NonSerialized] IObjectDescription description;
         [NonSerialized] FieldCollection fields;
         [NonSerialized] Apartment apartment;
