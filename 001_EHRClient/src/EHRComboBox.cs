@@ -533,7 +533,8 @@ namespace EHR.Client
 		/// </summary>
 		public void RefreshData()
 		{
-			this.FillComboBoxWithEhrs();
+			if (null != this.DataObject)
+				this.FillComboBoxWithEhrs();
 			this.InternalRefreshData();
 			this._dc.RefreshData();
 		}

@@ -594,6 +594,9 @@ namespace EHR.Tests
             typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
             Assert.Equal("14", dul.EhrRusNk0469.CodeEHR.Value);
             Assert.Equal(bookId, dul.EhrRusNk0469.EhrRusRefBooks.PrimaryKey);
+            combo.DataObject = null;
+            combo.RefreshData();
+            Assert.False(combo.Enabled);
         }
 
         [Fact]
