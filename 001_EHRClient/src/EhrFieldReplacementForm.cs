@@ -311,7 +311,10 @@ namespace EHR.Client {
 						i++;
 					}
 					itemData.Text = ((ELEMENT_EHR_REPLACEMENT)lvi.Tag).ChangeDate.Value.ToString();
-					itemData.SubItems.Add(((ELEMENT_EHR_REPLACEMENT)lvi.Tag).BaseUsers.Identity.IdentityName.Value);
+					if (itemData.SubItems.Count > 1)
+						itemData.SubItems[1].Text = ((ELEMENT_EHR_REPLACEMENT)lvi.Tag).BaseUsers.Identity.IdentityName.Value;
+					else
+						itemData.SubItems.Add(((ELEMENT_EHR_REPLACEMENT)lvi.Tag).BaseUsers.Identity.IdentityName.Value);
 					// Each selected element is saved on its own as soon as it is changed.
 					KernelUpdateProcess.Create(ehr1).Run();
 				}
