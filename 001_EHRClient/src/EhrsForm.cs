@@ -300,10 +300,10 @@ namespace EHR.Client
         // Обработчик поиска в локальной БД
         private void SearchInBasetextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyData == Keys.Return && !string.IsNullOrEmpty(SearchInBasetextBox.Text))
+            if (e.KeyData == Keys.Return && !string.IsNullOrEmpty(SearchInBasetextBox.Text) && UserRefBooksListView.Items.Count > 0)
             {
                 // The index starts at 0, so when nothing matches the first row is selected; with
-                // an empty list the indexing below throws.
+                // an empty list nothing is done.
                 int matchingTitlesCount = 0;
                 for (int i = 0; i < UserRefBooksListView.Items.Count; i++)
                 {
@@ -339,7 +339,7 @@ namespace EHR.Client
         // Обработчик поиска в НСИ
         private void SearchInNsitextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyData == Keys.Return && !string.IsNullOrEmpty(SearchInNsitextBox.Text))
+            if (e.KeyData == Keys.Return && !string.IsNullOrEmpty(SearchInNsitextBox.Text) && RefBooksListView.Items.Count > 0)
             {
                 int matchingTitlesCount = 0;
                 for (int i = 0; i < RefBooksListView.Items.Count; i++)
@@ -440,7 +440,7 @@ namespace EHR.Client
             var oid = selectedCode.Tag;
             // The newest version is fetched before asking the user, so the version cell read below
             // holds it if one was returned; otherwise the earlier value stays.
-            GetLastVersion(selectedCode.Text, oid.ToString());
+            GetLastVersion(selectedCode.Text, oid as string);
 
             if (MessageBox.Show(this,
                                 "Будет загружен справочник. Продолжить?",

@@ -296,6 +296,9 @@ namespace EHR.Tests
         public void J6_LoadedList_DeletedFilter_Search_F5_EscCloses()
         {
             EhrsForm form = OpenLoader();
+            TextBox search = Get<TextBox>(form, "SearchInBasetextBox");
+            search.Text = "фркор";
+            Call(form, "SearchInBasetextBox_KeyDown", search, new KeyEventArgs(Keys.Return));
             Load(form, "NK0469", "1.3");
             Load(form, "Q492DBN7IL", "1.2");
             LinkDul(Row(form, "NK0469").Tag, "14");
@@ -308,8 +311,6 @@ namespace EHR.Tests
             Assert.Equal(System.Drawing.Color.Red, Row(form, "NK0469").ForeColor);
             Assert.NotEqual(System.Drawing.Color.Red, Row(form, "Q492DBN7IL").ForeColor);
 
-            TextBox search = Get<TextBox>(form, "SearchInBasetextBox");
-            search.Text = "фркор";
             Call(form, "SearchInBasetextBox_KeyDown", search, new KeyEventArgs(Keys.Return));
             Assert.Equal("Q492DBN7IL", Get<ListView>(form, "UserRefBooksListView").SelectedItems.Cast<ListViewItem>().Single().Text);
 
