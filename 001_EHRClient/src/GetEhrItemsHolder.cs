@@ -51,6 +51,7 @@ namespace EHR.Client
 		регистрируется в GetThreads и запускается в OnStart*/
 		#region Запуск потока
 		private CleanupThread cleanupThread;
+		private readonly object cacheLock = new object();
 		public GetEhrItemsHolder()
 		{
 			this.Description = "Клиентский холдер получения записей справочников";
@@ -117,6 +118,7 @@ namespace EHR.Client
                 // проверяем наличие записи в кеше
                 SortedList<Version, Dictionary<string, Dictionary<string, EhrRusWithActual>>> versions;
                 // oid is used as a dictionary key, so a null OID parameter throws here.
+                lock (cacheLock)
                 if (innerHashtable.TryGetValue(oid, out versions))
                 {
                     Dictionary<string, Dictionary<string, EhrRusWithActual>> columns;
@@ -152,6 +154,7 @@ namespace EHR.Client
 					version = new Version(((EHR_RUS_REF_BOOKS)ehr.GetAttribute(new GEst.Expression.StepString("EhrRusRefBooks"))).CurrVersion.Value);
 
 					// проверяем есть ли запись в кеше по крайней мере в какой либо версии
+					lock (cacheLock)
 					if (innerHashtable.ContainsKey(oid))
                     {
 						if (innerHashtable[oid].ContainsKey(version))
@@ -251,6 +254,8 @@ namespace EHR.Client
 		#region метод отчищающий записи с истекшим временем
 		public void CleanEhrs()
 		{
+			lock (cacheLock)
+			{
 			// Removals are first gathered into a list and applied afterwards, because the
 			// dictionaries cannot change while they are being enumerated.
 			List<KeyValuePair<object, object[]>> decls = new List<KeyValuePair<object, object[]>>();
@@ -304,6 +309,7 @@ namespace EHR.Client
                     case 3: innerHashtable[keys.Value[0].ToString()][(Version)keys.Value[1]][keys.Value[2].ToString()].Remove(keys.Key.ToString());
                         break;
 				}
+			}
 			}
 		}
 		#endregion
