@@ -118,8 +118,8 @@ namespace EHR.Client
 
             textBox.toolTip.SetToolTip(textBox.textBox, string.Empty);
 
-            // Unlike the Covid box, an empty code on a bound object leaves the current selection
-            // as it is; only a null bound object clears it.
+            // An empty code on a bound object clears the current selection, as does a null bound
+            // object.
             if (bo != null)
             {
                 string code = bo.GetAttributeAsString(path);
@@ -149,6 +149,11 @@ namespace EHR.Client
                     }
                     if (dc.DataObject != null)
                         textBox.toolTip.SetToolTip(textBox.textBox, dc.DataObject.GetAttributeAsString(EHR.Entities.EHR_RUS_MKB308.siaNameEHR));
+                }
+                else
+                {
+                    InternalSelectObject(null, false);
+                    dc.DataObject = null;
                 }
             }
             else

@@ -118,6 +118,11 @@ namespace EHR.Client
             }
           }
         }
+        else
+        {
+          this.InternalSelectObject((BaseObject)null, false);
+          dc.DataObject = null;
+        }
         if (dc.DataObject != null)
           (this as LinkControl).toolTip.SetToolTip((System.Windows.Forms.Control)(this as LinkControl)
             .textBox, dc.DataObject.GetAttributeAsString((Step)EHR_RUS_M9JU40C9NC.siaNameEHR));

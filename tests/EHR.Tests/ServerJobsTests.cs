@@ -550,6 +550,9 @@ namespace EHR.Tests
             Type(mkb, "ф001");
             Assert.Equal("A00.1", diagnosis.CodeEHR.Value);
             Assert.Equal(newest, ((EHR_RUS_MKB308)mkb.SelectedObject).EhrRusRefBooks.PrimaryKey);
+            ((GEst.UI.Common.IDataControl)mkb).DataObject = EHR_RUS_Q492DBN7IL.GetInstance();
+            mkb.RefreshData();
+            Assert.Equal("", mkb.EnteredText);
 
             var topography = EHR_RUS_Q492DBN7IL.GetInstance();
             MKBOCodeLinkBox onco = Host(new MKBOCodeLinkBox());
@@ -558,6 +561,9 @@ namespace EHR.Tests
             onco.InitControls(topography.Description);
             Type(onco, "с500");
             Assert.Equal("C50.0", topography.CodeEHR.Value);
+            ((GEst.UI.Common.IDataControl)onco).DataObject = EHR_RUS_Q492DBN7IL.GetInstance();
+            onco.RefreshData();
+            Assert.Equal("", onco.EnteredText);
 
             var covid = EHR_RUS_Q492DBN7IL.GetInstance();
             MKBCodeCovidLinkBox covidBox = Host(new MKBCodeCovidLinkBox());
