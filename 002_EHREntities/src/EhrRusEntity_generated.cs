@@ -403,7 +403,7 @@ namespace EHR.Entities
 					q1.Condition = new Criterion(siaIdEHR, new ConstOperand(104));
 					break;
 				default:
-					break;
+					return null;
 			}
 
 			// The query runs against the store on every call, and nothing here caches the result,
@@ -445,7 +445,7 @@ namespace EHR.Entities
 					q1.Condition = new Criterion(siaIdEHR, new ConstOperand(NegativeRh));
 					break;
 				default:
-					break;
+					return null;
 			}
 
 			// No Top is set on this query, so every row matching the condition is fetched even

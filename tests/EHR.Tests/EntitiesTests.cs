@@ -166,6 +166,8 @@ namespace EHR.Tests
             Assert.Equal("O(I)", EHR_RUS_GRP472.GetBloodGroupFromEnum(1).NAME_FULL.Value);
             Assert.Equal("Rh-", EHR_RUS_GRP472.GetRhFactorFromEnum(2).NAME_FULL.Value);
             Assert.Null(EHR_RUS_GRP472.GetBloodGroupFromEnum(2));
+            Assert.Null(EHR_RUS_GRP472.GetBloodGroupFromEnum(0));
+            Assert.Null(EHR_RUS_GRP472.GetRhFactorFromEnum(3));
         }
 
         [Fact]
