@@ -96,14 +96,14 @@ namespace EHR.Entities
 
             // The default command, so it is the one run on the primary action. It needs the
             // history object passed as the external object.
-            cmd = new ProcessCommand("Просмотр изменений", "ShowChangesetDetails");
+            cmd = new ProcessCommand("Просмотр изменений", ViewChangesProcess);
             cmd.RequiresExternalObject = true;
             cmd.Default = true;
             // The icon is a resource in the EHR.Client assembly, named by the second argument.
             collection.AddToAll(cmd, "EHR.Client", "EHR.Client.Resources.ViewChanges.ico");
 
             //Команда отображения формы объекта истории:
-            cmd = new ProcessCommand("Открыть форму объекта", "ShowHistoryForm");
+            cmd = new ProcessCommand("Открыть форму объекта", OpenActualFormForHistoryRecordProcess);
             // Also needs the history object. It is not the default, so it runs only when picked
             // explicitly.
             cmd.RequiresExternalObject = true;

@@ -207,7 +207,7 @@ namespace EHR.Tests
             EHR_REFERENCE.GetInstance().DefineCommands(reference, null, null, CommandsRequestType.All);
 
             var commands = history.Commands.Cast<ProcessCommand>().ToList();
-            Assert.Equal(new[] { "ShowChangesetDetails", "ShowHistoryForm" }, commands.Select(c => c.ProcessName));
+            Assert.Equal(new[] { "ViewChanges", "OpenActualFormForHistoryRecord" }, commands.Select(c => c.ProcessName));
             Assert.Equal(new[] { true, false }, commands.Select(c => c.Default));
             Assert.All(commands, c => Assert.True(c.RequiresExternalObject));
             Assert.Empty(reference.Commands);
