@@ -77,11 +77,11 @@ namespace EHR.Entities
 		#endregion
 
 		#region References
-		public EHR_RUS_REF_BOOKS EhrRusRefBooks { get { return (EHR_RUS_REF_BOOKS)Fields[pEhrRusRefBooks].Value; } set { Fields[pEhrRusRefBooks].Value = value as object; } }
+		public EHR_RUS_REF_BOOKS EhrRusRefBooks { get { return (EHR_RUS_REF_BOOKS)Fields[pEhrRusRefBooks].Value; } set { Fields[pEhrRusRefBooks].Value = value; } }
 		/// <summary>
 		/// A parent of the same type lets entries nest; a null Value gives a null parent.
 		/// </summary>
-		public EHR_RUS_STR365 ParentID { get { return (EHR_RUS_STR365)Fields[pParentID].Value; } set { Fields[pParentID].Value = value as object; } }
+		public EHR_RUS_STR365 ParentID { get { return (EHR_RUS_STR365)Fields[pParentID].Value; } set { Fields[pParentID].Value = value; } }
 		#endregion
 		
 		#region Children

@@ -57,7 +57,7 @@ namespace EHR.Entities
                 else
                     _date = _date.AddMilliseconds((currentTick - _tick));
 
-                _tick = (long)currentTick;
+                _tick = currentTick;
 
                 return _date;
             }

@@ -21,7 +21,7 @@ namespace EHR
 		{
 			if (value != null)
 			{
-				writer.Write((Boolean)(true));
+				writer.Write(true);
 				List<EhrRefBooks> _List = (List<EhrRefBooks>)value;
 				writer.Write(_List.Count);
 				for (int i = 0; i < _List.Count; i++)
@@ -30,15 +30,15 @@ namespace EHR
 					// unpack.
 					if (_List[i] != null)
 					{
-						writer.Write((Boolean)(true));
+						writer.Write(true);
 						_List[i].Pack(writer);
 					}
 					else
-					    writer.Write((Boolean)(false));
+					    writer.Write(false);
 				}
 			}
 			else
-				writer.Write((Boolean)(false));
+				writer.Write(false);
 		}
 
 		public object UnPack(BinaryReader reader)

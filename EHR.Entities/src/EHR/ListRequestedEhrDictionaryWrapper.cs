@@ -20,7 +20,7 @@ namespace EHR
 		{
 			if (value != null)
 			{
-				writer.Write((Boolean)(true));
+				writer.Write(true);
 				List<RequestedEhrDictionary> _List = (List<RequestedEhrDictionary>)value;
 				writer.Write(_List.Count);
 				// Items carry no null flag, so every element must be non-null; UnPack reads
@@ -29,7 +29,7 @@ namespace EHR
 					_List[i].Pack(writer);
 			}
 			else
-				writer.Write((Boolean)(false));
+				writer.Write(false);
 		}
 
 		public object UnPack(BinaryReader reader)
