@@ -31,12 +31,12 @@ namespace EHR.Processes
         public static void RunLoadFiles(string zipPath)
         {  
             // Starts the process and discards its result.
-            СreateLoadResult(zipPath).Run(); 
+            CreateLoadResult(zipPath).Run(); 
         }
         /// <summary>
-        /// The name starts with a Cyrillic letter, so callers must use it exactly as written.
+        /// Builds the load process for the given archive, with progress display turned on.
         /// </summary>
-        private static Process СreateLoadResult(string zipPath)
+        private static Process CreateLoadResult(string zipPath)
         {
             Process p = new Process(Name);
             p.SetParameterValue(ParamZip, zipPath);
