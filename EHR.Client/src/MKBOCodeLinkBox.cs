@@ -24,10 +24,10 @@ namespace EHR.Client
       Criteria filter = new Criteria();
       // Hides entries whose code equals the empty string, so only coded entries can be picked;
       // searching is by code alone.
-      filter.Add((ILexem)new Criterion((ILexem)new Path((Step)EHR_RUS_M9JU40C9NC.siaCodeEHR), (ILexem)
+      filter.Add(new Criterion(new Path(EHR_RUS_M9JU40C9NC.siaCodeEHR),
         new ConstOperand(""), true));
       base.HiddenFilter = filter;
-      base.SetSearchPath(new Path[] { new Path((Step)EHR_RUS_M9JU40C9NC.siaCodeEHR) });
+      base.SetSearchPath(new Path[] { new Path(EHR_RUS_M9JU40C9NC.siaCodeEHR) });
     }
 
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -58,8 +58,8 @@ namespace EHR.Client
       // connected controls need; any other context needs only the record path.
       if (context == this.TargetObjectContext)
       {
-        paths.Add((Step)EHR_RUS_M9JU40C9NC.siaCodeEHR);
-        paths.Add((Step)EHR_RUS_M9JU40C9NC.siaNameEHR);
+        paths.Add(EHR_RUS_M9JU40C9NC.siaCodeEHR);
+        paths.Add(EHR_RUS_M9JU40C9NC.siaNameEHR);
         if (FetchAttributes != null)
           paths.Add(FetchAttributes);
         foreach (IDataControl connectedControl in dc.ConnectedControls)
@@ -87,7 +87,7 @@ namespace EHR.Client
         dc.DataPath = dataPath;
         dc.DataObject = dataObject;
       }
-      (this as LinkControl).toolTip.SetToolTip((System.Windows.Forms.Control)(this as LinkControl).textBox, string.Empty);
+      toolTip.SetToolTip(textBox, string.Empty);
       if (bo != null)
       {
         string attributeAsString = bo.GetAttributeAsString(path);
@@ -98,38 +98,36 @@ namespace EHR.Client
           if (SelectedObject == null || ((EHR_RUS_M9JU40C9NC)SelectedObject).CodeEHR.Value != attributeAsString)
           {
             Criteria criteria = new Criteria();
-            criteria.Add((ILexem)new Criterion((ILexem)EHR_RUS_M9JU40C9NC.siaCodeEHR, 
-              (ILexem)new ConstOperand((object)attributeAsString)));
-            Query query = new Query("EHR.EHR_RUS_M9JU40C9NC", (ILexem)criteria);
-            query.ReturnAttributes.Add((Step)EHR_RUS_M9JU40C9NC.siaCodeEHR);
-            query.ReturnAttributes.Add((Step)EHR_RUS_M9JU40C9NC.siaNameEHR);
+            criteria.Add(new Criterion(EHR_RUS_M9JU40C9NC.siaCodeEHR, 
+              new ConstOperand(attributeAsString)));
+            Query query = new Query("EHR.EHR_RUS_M9JU40C9NC", criteria);
+            query.ReturnAttributes.Add(EHR_RUS_M9JU40C9NC.siaCodeEHR);
+            query.ReturnAttributes.Add(EHR_RUS_M9JU40C9NC.siaNameEHR);
             if (FetchAttributes != null)
               query.ReturnAttributes.Add(FetchAttributes);
             foreach (IDataControl connectedControl in dc.ConnectedControls)
               query.ReturnAttributes.Add(((IRequiredAttributes)connectedControl).GetRequiredAttributes(null));
-            QueryBase top = (QueryBase)query;
             // One match is enough; with no match the previous selection stays.
-            top.Top = 1;
+            query.Top = 1;
             QueryResult queryResult = query.Run();
             if (queryResult.Count > 0)
             {
-              InternalSelectObject((BaseObject)queryResult[0], false);
+              InternalSelectObject(queryResult[0], false);
               dc.DataObject = queryResult[0];
             }
           }
         }
         else
         {
-          this.InternalSelectObject((BaseObject)null, false);
+          this.InternalSelectObject(null, false);
           dc.DataObject = null;
         }
         if (dc.DataObject != null)
-          (this as LinkControl).toolTip.SetToolTip((System.Windows.Forms.Control)(this as LinkControl)
-            .textBox, dc.DataObject.GetAttributeAsString((Step)EHR_RUS_M9JU40C9NC.siaNameEHR));
+          toolTip.SetToolTip(textBox, dc.DataObject.GetAttributeAsString(EHR_RUS_M9JU40C9NC.siaNameEHR));
       }
       else
       {
-        this.InternalSelectObject((BaseObject)null, false);
+        this.InternalSelectObject(null, false);
         dc.DataObject = null;
       }
       this.ResetControlAccess();
@@ -138,18 +136,18 @@ namespace EHR.Client
     protected override void SelectObject(BaseObject newObj, bool preserveText)
     {
       EHR_RUS_M9JU40C9NC eHrRusM9jU40C9Nc = (EHR_RUS_M9JU40C9NC)newObj;
-      InternalSelectObject((BaseObject)eHrRusM9jU40C9Nc, preserveText);
-      dc.DataObject = (BaseObject)eHrRusM9jU40C9Nc;
+      InternalSelectObject(eHrRusM9jU40C9Nc, preserveText);
+      dc.DataObject = eHrRusM9jU40C9Nc;
       if (bo == null)
         return;
-      string str = eHrRusM9jU40C9Nc != null ? eHrRusM9jU40C9Nc.CodeEHR.Value : (string)null;
+      string str = eHrRusM9jU40C9Nc != null ? eHrRusM9jU40C9Nc.CodeEHR.Value : null;
       // An unchanged code returns early, so a repeat pick neither marks the record dirty nor
       // refreshes again.
       if ((string)bo.GetAttribute(path) == str)
         return;
       // The record is written before it is marked dirty and dependants refresh, so they read the
       // new code.
-      bo.SetAttribute(path, (object)str);
+      bo.SetAttribute(path, str);
       dc.SetDirty();
       this.RefreshData();
       dc.RefreshDepended();
