@@ -90,16 +90,16 @@ namespace EHR.Client
       toolTip.SetToolTip(textBox, string.Empty);
       if (bo != null)
       {
-        string attributeAsString = bo.GetAttributeAsString(path);
-        if (!string.IsNullOrEmpty(attributeAsString))
+        string code = bo.GetAttributeAsString(path);
+        if (!string.IsNullOrEmpty(code))
         {
           // Queries only when nothing is selected or the selected code differs from the stored
           // one, avoiding a lookup on every refresh.
-          if (SelectedObject == null || ((EHR_RUS_M9JU40C9NC)SelectedObject).CodeEHR.Value != attributeAsString)
+          if (SelectedObject == null || ((EHR_RUS_M9JU40C9NC)SelectedObject).CodeEHR.Value != code)
           {
             Criteria criteria = new Criteria();
             criteria.Add(new Criterion(EHR_RUS_M9JU40C9NC.siaCodeEHR, 
-              new ConstOperand(attributeAsString)));
+              new ConstOperand(code)));
             Query query = new Query("EHR.EHR_RUS_M9JU40C9NC", criteria);
             query.ReturnAttributes.Add(EHR_RUS_M9JU40C9NC.siaCodeEHR);
             query.ReturnAttributes.Add(EHR_RUS_M9JU40C9NC.siaNameEHR);
@@ -135,19 +135,19 @@ namespace EHR.Client
 
     protected override void SelectObject(BaseObject newObj, bool preserveText)
     {
-      EHR_RUS_M9JU40C9NC eHrRusM9jU40C9Nc = (EHR_RUS_M9JU40C9NC)newObj;
-      InternalSelectObject(eHrRusM9jU40C9Nc, preserveText);
-      dc.DataObject = eHrRusM9jU40C9Nc;
+      EHR_RUS_M9JU40C9NC newMKB = (EHR_RUS_M9JU40C9NC)newObj;
+      InternalSelectObject(newMKB, preserveText);
+      dc.DataObject = newMKB;
       if (bo == null)
         return;
-      string str = eHrRusM9jU40C9Nc != null ? eHrRusM9jU40C9Nc.CodeEHR.Value : null;
+      string newValue = newMKB != null ? newMKB.CodeEHR.Value : null;
       // An unchanged code returns early, so a repeat pick neither marks the record dirty nor
       // refreshes again.
-      if ((string)bo.GetAttribute(path) == str)
+      if ((string)bo.GetAttribute(path) == newValue)
         return;
       // The record is written before it is marked dirty and dependants refresh, so they read the
       // new code.
-      bo.SetAttribute(path, str);
+      bo.SetAttribute(path, newValue);
       dc.SetDirty();
       this.RefreshData();
       dc.RefreshDepended();
