@@ -130,7 +130,7 @@ namespace EHR.Client
                     // Only the first match is used; when no record has the code, the old selection
                     // and dc object are left as they are.
                     q.Top = 1;
-                    QueryResult qr = (QueryResult)q.Run();
+                    QueryResult qr = q.Run();
                     if (qr.Count > 0)
                     {
                         InternalSelectObject(qr[0], false);

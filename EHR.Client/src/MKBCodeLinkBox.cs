@@ -140,7 +140,7 @@ namespace EHR.Client
                         // Only the first match is taken; with no match the previous selection
                         // stays.
                         q.Top = 1;
-                        QueryResult qr = (QueryResult)q.Run();
+                        QueryResult qr = q.Run();
                         if (qr.Count > 0)
                         {
                             InternalSelectObject(qr[0], false);
