@@ -304,13 +304,13 @@ namespace EHR.Client
             {
                 // The index starts at 0, so when nothing matches the first row is selected; with
                 // an empty list nothing is done.
-                int matchingTitlesCount = 0;
+                int matchIndex = 0;
                 for (int i = 0; i < UserRefBooksListView.Items.Count; i++)
                 {
                     if (UserRefBooksListView.Items[i].Text.ToUpperInvariant()
                         .Contains(SearchInBasetextBox.Text.Trim().ToUpperInvariant()))
                     {
-                        matchingTitlesCount = i;
+                        matchIndex = i;
                         break;
                     }
                     // Sub-item 0 repeats the row text, so the text check above only lets the match
@@ -321,7 +321,7 @@ namespace EHR.Client
                         if (item.Text.ToUpperInvariant()
                             .Contains(SearchInBasetextBox.Text.Trim().ToUpperInvariant()))
                         {
-                            matchingTitlesCount = i;
+                            matchIndex = i;
                             found = true;
                             break;
                         }
@@ -330,10 +330,10 @@ namespace EHR.Client
                         break;
                 }
 
-                UserRefBooksListView.FocusedItem = UserRefBooksListView.Items[matchingTitlesCount];
-                UserRefBooksListView.Items[matchingTitlesCount].Selected = true;
+                UserRefBooksListView.FocusedItem = UserRefBooksListView.Items[matchIndex];
+                UserRefBooksListView.Items[matchIndex].Selected = true;
                 UserRefBooksListView.Select();
-                UserRefBooksListView.EnsureVisible(matchingTitlesCount);
+                UserRefBooksListView.EnsureVisible(matchIndex);
             }
         }
         // Обработчик поиска в НСИ
@@ -341,13 +341,13 @@ namespace EHR.Client
         {
             if (e.KeyData == Keys.Return && !string.IsNullOrEmpty(SearchInNsitextBox.Text) && RefBooksListView.Items.Count > 0)
             {
-                int matchingTitlesCount = 0;
+                int matchIndex = 0;
                 for (int i = 0; i < RefBooksListView.Items.Count; i++)
                 {
                     if (RefBooksListView.Items[i].Text.ToUpperInvariant()
                         .Contains(SearchInNsitextBox.Text.Trim().ToUpperInvariant()))
                     {
-                        matchingTitlesCount = i;
+                        matchIndex = i;
                         break;
                     }
                     bool found = false;
@@ -356,7 +356,7 @@ namespace EHR.Client
                         if (item.Text.ToUpperInvariant()
                             .Contains(SearchInNsitextBox.Text.Trim().ToUpperInvariant()))
                         {
-                            matchingTitlesCount = i;
+                            matchIndex = i;
                             found = true;
                             break;
                         }
@@ -365,10 +365,10 @@ namespace EHR.Client
                         break;
                 }
 
-                RefBooksListView.FocusedItem = RefBooksListView.Items[matchingTitlesCount];
-                RefBooksListView.Items[matchingTitlesCount].Selected = true;
+                RefBooksListView.FocusedItem = RefBooksListView.Items[matchIndex];
+                RefBooksListView.Items[matchIndex].Selected = true;
                 RefBooksListView.Select();
-                RefBooksListView.EnsureVisible(matchingTitlesCount);
+                RefBooksListView.EnsureVisible(matchIndex);
             }
         }
 
@@ -496,8 +496,8 @@ namespace EHR.Client
             var copyResult = process.Run();
             var versionsList = (List<string>)copyResult[process];
             var message = copyResult["message"] as string ;
-            var obj = OpenFormProcess.Run(new EhrGetVersionToLoadBaseForm(versionsList, message), true);
-            if (obj == null)
+            var result = OpenFormProcess.Run(new EhrGetVersionToLoadBaseForm(versionsList, message), true);
+            if (result == null)
             {
                 return;
             }
@@ -505,13 +505,13 @@ namespace EHR.Client
             // The chosen result is a string "version|method"; an empty version keeps the current
             // cell, and the method part is always passed on, so a result without a separator
             // throws.
-            var form = (string)obj;
-            var data = form.Split('|');
-            var buttonResult = data[0];
+            var choice = (string)result;
+            var data = choice.Split('|');
+            var version = data[0];
             
-            if (!string.IsNullOrEmpty(buttonResult)) //version selected
+            if (!string.IsNullOrEmpty(version)) //version selected
             {
-                ShowVersion(code, buttonResult);
+                ShowVersion(code, version);
             }
             LoadEhrRefbook(data[1]);
 
