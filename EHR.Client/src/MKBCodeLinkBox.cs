@@ -108,7 +108,7 @@ namespace EHR.Client
             {
                 dc.DataPath = path;
                 dc.DataObject = bo;
-                dc.GetOwner().ShowErrorOnControl(this as IDataControl);
+                dc.GetOwner().ShowErrorOnControl(this);
             }
             finally
             {
