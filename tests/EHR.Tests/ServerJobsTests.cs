@@ -211,7 +211,7 @@ namespace EHR.Tests
         // ---- J3–J8: the loader window ----
 
         [Fact]
-        public void J3_RegistryListShowsBooksAndMessage_SearchSelects_CtrlCCopies()
+        public void RegistryListShowsBooksAndMessage_SearchSelects_CtrlCCopies()
         {
             EhrsForm form = OpenLoader();
             ListView registry = Get<ListView>(form, "RefBooksListView");
@@ -234,7 +234,7 @@ namespace EHR.Tests
         }
 
         [Fact]
-        public void J4_LoadChosenVersion_BookAndRecordsAppear()
+        public void LoadChosenVersion_BookAndRecordsAppear()
         {
             EhrsForm form = OpenLoader();
             Load(form, "KG386", "1.4", "parts");
@@ -253,7 +253,7 @@ namespace EHR.Tests
         }
 
         [Fact]
-        public void J4_ParallelLoadWithoutChosenVersion_LoadsNewestInBackground()
+        public void ParallelLoadWithoutChosenVersion_LoadsNewestInBackground()
         {
             LoadEHRClientModule.ParallelLoad.Enabled = true;
             EhrsForm form = OpenLoader();
@@ -273,7 +273,7 @@ namespace EHR.Tests
         }
 
         [Fact]
-        public void J5_SaveAsXml_WritesFileAndLoadsNewestVersion()
+        public void SaveAsXml_WritesFileAndLoadsNewestVersion()
         {
             EhrsForm form = OpenLoader();
             Select(Get<ListView>(form, "RefBooksListView"), "MKB308");
@@ -293,7 +293,7 @@ namespace EHR.Tests
         }
 
         [Fact]
-        public void J6_LoadedList_DeletedFilter_Search_F5_EscCloses()
+        public void LoadedList_DeletedFilter_Search_F5_EscCloses()
         {
             EhrsForm form = OpenLoader();
             TextBox search = Get<TextBox>(form, "SearchInBasetextBox");
@@ -329,7 +329,7 @@ namespace EHR.Tests
         }
 
         [Fact]
-        public void J7_Delete_FullyWhenUnreferenced_PartlyWhenReferenced()
+        public void Delete_FullyWhenUnreferenced_PartlyWhenReferenced()
         {
             EhrsForm form = OpenLoader();
             Load(form, "KG386", "1.5");
@@ -355,7 +355,7 @@ namespace EHR.Tests
         }
 
         [Fact]
-        public void J8_DebugMode_SqlScriptSaved()
+        public void DebugMode_SqlScriptSaved()
         {
             MainForm.Form.DebugMode = true;
             EhrsForm form = OpenLoader();
@@ -385,7 +385,7 @@ namespace EHR.Tests
         }
 
         [Fact]
-        public void J9_UpdateToNewVersion_MovesReferenceAndRecord()
+        public void UpdateToNewVersion_MovesReferenceAndRecord()
         {
             EhrsForm form = OpenLoader();
             Load(form, "NK0469", "1.3");
@@ -409,7 +409,7 @@ namespace EHR.Tests
         }
 
         [Fact]
-        public void J10_NoMatchInNewVersion_ChoiceInReplacementForm_DeleteClears_ApplyMoves()
+        public void NoMatchInNewVersion_ChoiceInReplacementForm_DeleteClears_ApplyMoves()
         {
             EhrsForm form = OpenLoader();
             Load(form, "NK0469", "1.3");
@@ -460,7 +460,7 @@ namespace EHR.Tests
         // ---- J18: the public wrappers ----
 
         [Fact]
-        public void J18_PublicWrappers_ReturnWhatTheServerComputed()
+        public void PublicWrappers_ReturnWhatTheServerComputed()
         {
             EhrsForm form = OpenLoader();
             Load(form, "NK0469", "1.3");
@@ -532,7 +532,7 @@ namespace EHR.Tests
         }
 
         [Fact]
-        public void J14_MkbLinkBoxes_TypedCodeNormalized_SearchInNewestVersion_WritesCode()
+        public void MkbLinkBoxes_TypedCodeNormalized_SearchInNewestVersion_WritesCode()
         {
             EhrsForm form = OpenLoader();
             Load(form, "MKB308", "2.19");
@@ -581,7 +581,7 @@ namespace EHR.Tests
         }
 
         [Fact]
-        public void J15_ComboBoxListsLinkedBook_ChoiceSetsAttribute()
+        public void ComboBoxListsLinkedBook_ChoiceSetsAttribute()
         {
             EhrsForm form = OpenLoader();
             Load(form, "NK0469", "1.4");
@@ -607,7 +607,7 @@ namespace EHR.Tests
         }
 
         [Fact]
-        public void J16_ItemsHolder_SecondRequestAnsweredFromCache()
+        public void ItemsHolder_SecondRequestAnsweredFromCache()
         {
             EhrsForm form = OpenLoader();
             Load(form, "NK0469", "1.4");
@@ -620,7 +620,7 @@ namespace EHR.Tests
         }
 
         [Fact]
-        public void J17_TypeMatchesDulHolder_AnswersFromMatchingRows()
+        public void TypeMatchesDulHolder_AnswersFromMatchingRows()
         {
             EhrsForm form = OpenLoader();
             Load(form, "NK0469", "1.4");
