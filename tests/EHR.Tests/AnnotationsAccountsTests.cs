@@ -16,7 +16,7 @@ namespace EHR.Tests
 {
     public class AnnotationsAccountsTests
     {
-        // J22: fields in declaration order after the description; a list gives one child per item,
+        // Fields in declaration order after the description; a list gives one child per item,
         // a node (in a field or in a list) its own element; null fields are left out.
         [Fact]
         public void ConfigNode_WithFieldsAndNestedNode_GivesExpectedXml()
@@ -62,7 +62,7 @@ namespace EHR.Tests
             }
         }
 
-        // J23: every form of 004 (26 data forms and the calendar dialog) is created and shown in a window.
+        // Every form of Accounts (26 data forms and the calendar dialog) is created and shown in a window.
         [Fact]
         public void AccountsForms_OpenUnderTheStandIn()
         {

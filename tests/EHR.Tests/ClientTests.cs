@@ -28,7 +28,7 @@ namespace EHR.Tests
             base.Dispose();
         }
 
-        // J1: the start registers the types, adds the modules, registers the tree control for the
+        // The start registers the types, adds the modules, registers the tree control for the
         // hierarchical books the server names, and the modules fill the menus.
         [Fact]
         public void Start_FillsAdministrationAndReferenceBookMenus()
@@ -45,7 +45,7 @@ namespace EHR.Tests
             Assert.IsAssignableFrom<VCLibTreeListControl>(FindShown<BaseForm>(f => f.Caption == "МКБ-10"));
         }
 
-        // J2: the service menu command opens the reference book loader with the NSI registry.
+        // The service menu command opens the reference book loader with the NSI registry.
         [Fact]
         public void ServiceMenuCommand_OpensReferenceBookLoader()
         {
@@ -67,7 +67,7 @@ namespace EHR.Tests
             Assert.Equal(NsiService.Books().Count, registryRows);
         }
 
-        // J11: the "Справочники" lists open; after a restart the federal submenu has one entry per
+        // The "Справочники" lists open; after a restart the federal submenu has one entry per
         // loaded book, sorted by name, opening its records; a book record opens read-only.
         [Fact]
         public void ReferenceBookMenus_OpenListsAndOneEntryPerLoadedBook()
@@ -91,7 +91,7 @@ namespace EHR.Tests
             Assert.True(readOnly);
         }
 
-        // J11: an EHR_REFERENCE row is added through the list of links (Add opens the record's form).
+        // An EHR_REFERENCE row is added through the list of links (Add opens the record's form).
         [Fact]
         public void ReferenceLinksList_AddsRowThroughItsForm()
         {
@@ -110,7 +110,7 @@ namespace EHR.Tests
             Assert.Equal(1, Rows(list));
         }
 
-        // J11: the Properties command is offered for EHR_RUS_T2IA7UQPSP records only.
+        // The Properties command is offered for EHR_RUS_T2IA7UQPSP records only.
         [Fact]
         public void PropertiesCommand_IsOfferedForT2IA7UQPSPOnly()
         {
@@ -129,7 +129,7 @@ namespace EHR.Tests
             Assert.Empty(offered(EHR_RUS_MKB308._Entity));
         }
 
-        // J12: a loaded hierarchical book opens as a tree: roots ordered by name, children under
+        // A loaded hierarchical book opens as a tree: roots ordered by name, children under
         // their parent, all nodes loaded at once.
         [Fact]
         public void HierarchicalBookList_ShowsParentsOverChildren()
@@ -148,7 +148,7 @@ namespace EHR.Tests
             Assert.All(children, c => Assert.Equal(((BaseObject)c.Parent.Tag).PrimaryKey, ((BaseObject)((BaseObject)c.Tag).GetAttribute(new StepString("ParentID"))).PrimaryKey));
         }
 
-        // J13: COMMAND_OPEN_LIST with ListParams shows EHRClientListForm with the records and the title.
+        // COMMAND_OPEN_LIST with ListParams shows EHRClientListForm with the records and the title.
         [Fact]
         public void OpenListCommand_WithListParams_ShowsClientListForm()
         {
@@ -166,7 +166,7 @@ namespace EHR.Tests
             Assert.True(listParams.WaitForExitByDefault);
         }
 
-        // J13: with a type name only no window is shown; the list's data request runs after it.
+        // With a type name only no window is shown; the list's data request runs after it.
         [Fact]
         public void OpenListCommand_WithTypeNameOnly_QueuesDataRequest()
         {
@@ -180,7 +180,7 @@ namespace EHR.Tests
             Assert.Null(FindShown<BaseForm>(f => true));
         }
 
-        // J13: "PLAIN_LIST" skips the registered tree window of a hierarchical book.
+        // "PLAIN_LIST" skips the registered tree window of a hierarchical book.
         [Fact]
         public void OpenListCommand_PlainListContext_ShowsListInsteadOfTree()
         {

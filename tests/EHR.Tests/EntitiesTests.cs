@@ -18,7 +18,7 @@ using ProcessOutput = VCLib.Common.ProcessOutput;
 namespace EHR.Tests
 {
     /// <summary>
-    /// Jobs J19–J21: the entity classes, the binary wrappers and message objects, and
+    /// The entity classes, the binary wrappers and message objects, and
     /// LocalConfiguration, as the schema registers them, over a store file of the test's own.
     /// </summary>
     public class EntitiesTests : OwnStoreTests
@@ -59,7 +59,7 @@ namespace EHR.Tests
             return param;
         }
 
-        // ---- J19 ----
+        // ---- the entity classes ----
 
         [Fact]
         public void Entity_SavedAndReadByKey_KeepsTypedFieldsAndItsBook()
@@ -213,7 +213,7 @@ namespace EHR.Tests
             Assert.Empty(reference.Commands);
         }
 
-        // ---- J20 ----
+        // ---- the binary wrappers and message objects ----
 
         static object RoundTrip(object value)
         {
@@ -290,7 +290,7 @@ namespace EHR.Tests
             Assert.Null(read.Content);
         }
 
-        // ---- J21 ----
+        // ---- LocalConfiguration ----
 
         [Fact]
         public void CurrentUser_IsTheSameStoredUserOfThisAccount()

@@ -23,7 +23,7 @@ using Path = System.IO.Path;
 namespace EHR.Tests
 {
     /// <summary>
-    /// Jobs J3–J10 and J14–J18: the reference book loader window, reference updates and the public
+    /// The reference book loader window, reference updates and the public
     /// wrappers, run through the project's forms and client module against the application server
     /// stand-in, as the start program joins them. Modal windows are answered as a user would.
     /// </summary>
@@ -208,7 +208,7 @@ namespace EHR.Tests
             return dul;
         }
 
-        // ---- J3–J8: the loader window ----
+        // ---- the loader window ----
 
         [Fact]
         public void RegistryListShowsBooksAndMessage_SearchSelects_CtrlCCopies()
@@ -373,7 +373,7 @@ namespace EHR.Tests
             Assert.Contains("@NameEHR = N'Вид на жительство в Российской Федерации'", script);
         }
 
-        // ---- J9, J10: reference updates ----
+        // ---- reference updates ----
 
         EhrUpdateForm OpenUpdateForm(EhrsForm form, string code, string version)
         {
@@ -457,7 +457,7 @@ namespace EHR.Tests
             Assert.Equal("False 9", shown);
         }
 
-        // ---- J18: the public wrappers ----
+        // ---- the public wrappers ----
 
         [Fact]
         public void PublicWrappers_ReturnWhatTheServerComputed()
@@ -503,7 +503,7 @@ namespace EHR.Tests
             Assert.Equal("1.2", EHRRefBooksProcess.Run("Q492DBN7IL").CurrVersion);
         }
 
-        // ---- J14–J16: link boxes, combo box, items cache ----
+        // ---- link boxes, combo box, items cache ----
 
         /// <summary>Puts a control in a window of its own, as a data form would carry it.</summary>
         T Host<T>(T control) where T : Control
