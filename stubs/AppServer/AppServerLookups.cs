@@ -238,7 +238,7 @@ namespace EHR.AppServer
                         int newKey;
                         if (target == null || target.Description.Name != oldEntity || !map.TryGetValue((int)target.PrimaryKey, out newKey))
                             continue;
-                        bo.Fields[attribute].Value = BaseObject.GetInstance(newEntity, (object)newKey);
+                        bo.Fields[attribute].Value = BaseObject.GetInstance(newEntity, newKey);
                         DataStore.Save(bo);
                     }
                     reference.EhrRusRefBooks = newBook;

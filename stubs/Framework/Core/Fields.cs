@@ -75,7 +75,7 @@ namespace GEst.Common.Fields
         protected override void SetValue(object value)
         {
             cached = value as BaseObject;
-            raw = cached != null ? (cached.IsNew && cached.PrimaryKey == null ? (object)cached : cached.PrimaryKey) : DataStore.NormKey(Related, value);
+            raw = cached != null ? (cached.IsNew && cached.PrimaryKey == null ? cached : cached.PrimaryKey) : DataStore.NormKey(Related, value);
         }
         /// <summary>The referenced key (a not yet saved object gets its key when the owner is saved).</summary>
         internal object Key { get { if (raw is BaseObject bo && bo.PrimaryKey != null) raw = bo.PrimaryKey; return raw; } }

@@ -112,7 +112,7 @@ namespace GEst.UI
         {
             foreach (KeyValuePair<IAttributeDescription, Control> pair in editors)
             {
-                object value = DataObject.GetAttribute((Step)new StepString(pair.Key.Name));
+                object value = DataObject.GetAttribute(new StepString(pair.Key.Name));
                 if (pair.Value is VCLibLinkBox)
                 {
                     ((VCLibLinkBox)pair.Value).DataObject = DataObject;

@@ -163,7 +163,7 @@ namespace GEst.UI
 
         public static string ValueText(BaseObject bo, string attribute)
         {
-            object value = bo.GetAttribute((Step)new StepString(attribute));
+            object value = bo.GetAttribute(new StepString(attribute));
             return value != null ? value.ToString() : "";
         }
 

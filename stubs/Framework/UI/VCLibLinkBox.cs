@@ -192,7 +192,7 @@ namespace GEst.UI
             }
             StandardListFormParameters parameters = new StandardListFormParameters();
             parameters.Entity = Entity;
-            parameters.HiddenFilterLexem = found.Count > 1 ? (Lexem)condition : filter;
+            parameters.HiddenFilterLexem = found.Count > 1 ? condition : filter;
             BaseObject chosen = OpenListProcess.OpenListModal(parameters);
             if (chosen != null)
             {

@@ -177,7 +177,7 @@ namespace GEst.UI
             records.Sort(CompareByOrder);
             foreach (BaseObject bo in records)
             {
-                BaseObject parent = bo.GetAttribute((Step)new StepString(ParentAttribute)) as BaseObject;
+                BaseObject parent = bo.GetAttribute(new StepString(ParentAttribute)) as BaseObject;
                 object parentKey = parent != null ? parent.PrimaryKey : "";
                 List<BaseObject> children;
                 if (!childrenByParent.TryGetValue(parentKey, out children))
